@@ -1,0 +1,22 @@
+using SolmeVik.Droid.Core;
+using Android.Widget;
+using Android.Views;
+using Android.Graphics;
+using static Android.Views.View;
+using Android.Speech;
+using SolmeVik.Droid.Controls;
+
+namespace SolmeVik.AssetMobile
+{
+    public class Fragment3 : BaseFragment
+    {
+        /// <summary>
+        /// ActivityId and LayoutName are set here, before the base fragment uses them.
+        /// </summary>
+        public Fragment3()
+        {
+            ActivityId = "Fragment3";
+            LayoutName = "fragment3";
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SolmeVik.MAF.Common.Enums
+{
+    public enum DevelopmentType
+    {
+        Standard
+    }
+}

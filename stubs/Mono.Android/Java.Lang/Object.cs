@@ -2,6 +2,7 @@
 // Java type derives from. Objects made in managed code need no Java side; the JNI layer
 // (Object.Jni.cs) gives them a handle when they are passed to Java.
 using System;
+using Android.Runtime;
 
 namespace Java.Lang
 {
@@ -10,6 +11,16 @@ namespace Java.Lang
         public Object()
         {
         }
+
+        /// <summary>
+        /// Peer of an object that lives on the Java side, made by the JNI layer.
+        /// </summary>
+        protected Object(IntPtr handle, JniHandleOwnership transfer)
+        {
+            SetHandle(handle, transfer);
+        }
+
+        partial void SetHandle(IntPtr handle, JniHandleOwnership transfer);
 
         public virtual void Dispose()
         {

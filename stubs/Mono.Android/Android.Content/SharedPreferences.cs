@@ -1,0 +1,201 @@
+// Stand-in for Android's shared preferences (Mono.Android): one XML file per name under the
+// phone's data folder (shared_prefs/<name>.xml), written on Commit or Apply.
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Android.App;
+
+namespace Android.Content
+{
+    public interface ISharedPreferences
+    {
+        IDictionary<string, object> All { get; }
+
+        bool Contains(string key);
+
+        string GetString(string key, string defValue);
+
+        bool GetBoolean(string key, bool defValue);
+
+        int GetInt(string key, int defValue);
+
+        long GetLong(string key, long defValue);
+
+        ISharedPreferencesEditor Edit();
+    }
+
+    public interface ISharedPreferencesEditor
+    {
+        ISharedPreferencesEditor PutString(string key, string value);
+
+        ISharedPreferencesEditor PutBoolean(string key, bool value);
+
+        ISharedPreferencesEditor PutInt(string key, int value);
+
+        ISharedPreferencesEditor PutLong(string key, long value);
+
+        ISharedPreferencesEditor Remove(string key);
+
+        ISharedPreferencesEditor Clear();
+
+        bool Commit();
+
+        void Apply();
+    }
+
+    internal sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
+    {
+        private static readonly Dictionary<string, SharedPreferences> open = new Dictionary<string, SharedPreferences>();
+        private readonly string file;
+        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        private SharedPreferences(string file)
+        {
+            this.file = file;
+            if (!System.IO.File.Exists(file))
+                return;
+            foreach (XElement element in XDocument.Load(file).Root.Elements())
+            {
+                string key = (string)element.Attribute("name");
+                switch (element.Name.LocalName)
+                {
+                    case "string": values[key] = element.Value; break;
+                    case "boolean": values[key] = (bool)element.Attribute("value"); break;
+                    case "int": values[key] = (int)element.Attribute("value"); break;
+                    case "long": values[key] = (long)element.Attribute("value"); break;
+                }
+            }
+        }
+
+        public static SharedPreferences Get(string name)
+        {
+            string file = Path.Combine(Phone.DataDir, "shared_prefs", name + ".xml");
+            lock (open)
+            {
+                SharedPreferences preferences;
+                if (!open.TryGetValue(file, out preferences))
+                    open[file] = preferences = new SharedPreferences(file);
+                return preferences;
+            }
+        }
+
+        public static void Forget()
+        {
+            lock (open)
+                open.Clear();
+        }
+
+        public IDictionary<string, object> All => new Dictionary<string, object>(values);
+
+        public bool Contains(string key)
+        {
+            return values.ContainsKey(key);
+        }
+
+        private T Read<T>(string key, T defValue)
+        {
+            object value;
+            return values.TryGetValue(key, out value) && value is T typed ? typed : defValue;
+        }
+
+        public string GetString(string key, string defValue) { return Read(key, defValue); }
+
+        public bool GetBoolean(string key, bool defValue) { return Read(key, defValue); }
+
+        public int GetInt(string key, int defValue) { return Read(key, defValue); }
+
+        public long GetLong(string key, long defValue) { return Read(key, defValue); }
+
+        public ISharedPreferencesEditor Edit()
+        {
+            return new Editor(this);
+        }
+
+        private void Write(Dictionary<string, object> changes, List<string> removed, bool clear)
+        {
+            lock (values)
+            {
+                if (clear)
+                    values.Clear();
+                foreach (string key in removed)
+                    values.Remove(key);
+                foreach (KeyValuePair<string, object> pair in changes)
+                    values[pair.Key] = pair.Value;
+
+                XElement root = new XElement("map", values.OrderBy(p => p.Key).Select(p =>
+                    p.Value is string text ? new XElement("string", new XAttribute("name", p.Key), text)
+                    : new XElement(p.Value is bool ? "boolean" : p.Value is int ? "int" : "long", new XAttribute("name", p.Key), new XAttribute("value", p.Value.ToString().ToLowerInvariant()))));
+                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                new XDocument(root).Save(file);
+            }
+        }
+
+        private sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
+        {
+            private readonly SharedPreferences owner;
+            private readonly Dictionary<string, object> changes = new Dictionary<string, object>();
+            private readonly List<string> removed = new List<string>();
+            private bool clear;
+
+            public Editor(SharedPreferences owner)
+            {
+                this.owner = owner;
+            }
+
+            public ISharedPreferencesEditor PutString(string key, string value)
+            {
+                if (value == null)
+                    return Remove(key);
+                changes[key] = value;
+                return this;
+            }
+
+            public ISharedPreferencesEditor PutBoolean(string key, bool value) { changes[key] = value; return this; }
+
+            public ISharedPreferencesEditor PutInt(string key, int value) { changes[key] = value; return this; }
+
+            public ISharedPreferencesEditor PutLong(string key, long value) { changes[key] = value; return this; }
+
+            public ISharedPreferencesEditor Remove(string key)
+            {
+                changes.Remove(key);
+                removed.Add(key);
+                return this;
+            }
+
+            public ISharedPreferencesEditor Clear()
+            {
+                clear = true;
+                return this;
+            }
+
+            public bool Commit()
+            {
+                owner.Write(changes, removed, clear);
+                return true;
+            }
+
+            public void Apply()
+            {
+                Commit();
+            }
+        }
+    }
+}
+
+namespace Android.Preferences
+{
+    using Android.Content;
+
+    /// <summary>
+    /// Stand-in for Android.Preferences.PreferenceManager: the app's default preferences.
+    /// </summary>
+    public class PreferenceManager : Java.Lang.Object
+    {
+        public static ISharedPreferences GetDefaultSharedPreferences(Context context)
+        {
+            return context.GetSharedPreferences(context.PackageName + "_preferences", FileCreationMode.Private);
+        }
+    }
+}

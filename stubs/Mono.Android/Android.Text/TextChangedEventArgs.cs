@@ -1,0 +1,33 @@
+// Stand-in for Android.Text's text change arguments (Mono.Android).
+using System;
+
+namespace Android.Text
+{
+    public class TextChangedEventArgs : EventArgs
+    {
+        public TextChangedEventArgs(string text, int start, int before, int after)
+        {
+            Text = text;
+            Start = start;
+            BeforeCount = before;
+            AfterCount = after;
+        }
+
+        public string Text { get; }
+
+        public int Start { get; }
+
+        public int BeforeCount { get; }
+
+        public int AfterCount { get; }
+    }
+
+    [Flags]
+    public enum InputTypes
+    {
+        ClassText = 1,
+        ClassNumber = 2,
+        NumberFlagDecimal = 8192,
+        TextVariationPassword = 128
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for Android.Views.InputMethods (Mono.Android): the editor action the phone sends
+// when typing ends.
+namespace Android.Views.InputMethods
+{
+    public enum ImeAction
+    {
+        None = 1,
+        Go = 2,
+        Search = 3,
+        Send = 4,
+        Next = 5,
+        Done = 6
+    }
+}

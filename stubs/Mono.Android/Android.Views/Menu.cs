@@ -1,0 +1,149 @@
+// Stand-in for Android's options menu (Mono.Android): IMenu, IMenuItem and the string Add
+// extension. The phone stand-in lists the items and selects one by title or id.
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Android.Views
+{
+    public interface IMenu
+    {
+        int Size();
+
+        IMenuItem GetItem(int index);
+
+        IMenuItem FindItem(int id);
+
+        void Clear();
+    }
+
+    public interface IMenuItem
+    {
+        int ItemId { get; }
+
+        int GroupId { get; }
+
+        string TitleFormatted { get; }
+
+        bool IsChecked { get; }
+
+        bool IsVisible { get; }
+
+        IMenuItem SetChecked(bool @checked);
+
+        IMenuItem SetCheckable(bool checkable);
+
+        IMenuItem SetVisible(bool visible);
+
+        IMenuItem SetIcon(int iconRes);
+
+        void SetShowAsAction(ShowAsAction actionEnum);
+    }
+
+    public static class IMenuExtensions
+    {
+        public static IMenuItem Add(this IMenu menu, int groupId, int itemId, int order, string title)
+        {
+            return ((OptionsMenu)menu).AddItem(groupId, itemId, order, title);
+        }
+
+        public static IMenuItem Add(this IMenu menu, string title)
+        {
+            return ((OptionsMenu)menu).AddItem(0, 0, 0, title);
+        }
+    }
+
+    public enum ShowAsAction
+    {
+        Never = 0,
+        IfRoom = 1,
+        Always = 2,
+        WithText = 4
+    }
+
+    internal sealed class OptionsMenu : Java.Lang.Object, IMenu
+    {
+        private readonly List<OptionsMenuItem> items = new List<OptionsMenuItem>();
+
+        public IReadOnlyList<OptionsMenuItem> Items => items.OrderBy(i => i.Order).ToList();
+
+        public IMenuItem AddItem(int groupId, int itemId, int order, string title)
+        {
+            OptionsMenuItem item = new OptionsMenuItem(groupId, itemId, order, title);
+            items.Add(item);
+            return item;
+        }
+
+        public int Size()
+        {
+            return items.Count;
+        }
+
+        public IMenuItem GetItem(int index)
+        {
+            return Items[index];
+        }
+
+        public IMenuItem FindItem(int id)
+        {
+            return items.FirstOrDefault(i => i.ItemId == id);
+        }
+
+        public void Clear()
+        {
+            items.Clear();
+        }
+    }
+
+    internal sealed class OptionsMenuItem : Java.Lang.Object, IMenuItem
+    {
+        public OptionsMenuItem(int groupId, int itemId, int order, string title)
+        {
+            GroupId = groupId;
+            ItemId = itemId;
+            Order = order;
+            TitleFormatted = title;
+            IsVisible = true;
+        }
+
+        public int ItemId { get; }
+
+        public int GroupId { get; }
+
+        public int Order { get; }
+
+        public string TitleFormatted { get; }
+
+        public bool IsChecked { get; private set; }
+
+        public bool IsCheckable { get; private set; }
+
+        public bool IsVisible { get; private set; }
+
+        public IMenuItem SetChecked(bool @checked)
+        {
+            IsChecked = @checked;
+            return this;
+        }
+
+        public IMenuItem SetCheckable(bool checkable)
+        {
+            IsCheckable = checkable;
+            return this;
+        }
+
+        public IMenuItem SetVisible(bool visible)
+        {
+            IsVisible = visible;
+            return this;
+        }
+
+        public IMenuItem SetIcon(int iconRes)
+        {
+            return this;
+        }
+
+        public void SetShowAsAction(ShowAsAction actionEnum)
+        {
+        }
+    }
+}

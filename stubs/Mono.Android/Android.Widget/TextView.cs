@@ -1,0 +1,169 @@
+// Stand-in for Android's text widgets (Mono.Android): TextView, EditText, Button. Text comes
+// from the layout's android:text (resolving @string/), and the phone types into EditText and
+// ends with the editor's Done action.
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.Content;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Text;
+using Android.Util;
+using Android.Views;
+using Android.Views.InputMethods;
+
+namespace Android.Widget
+{
+    public class TextView : View
+    {
+        private string text = string.Empty;
+
+        public TextView(Context context) : base(context)
+        {
+        }
+
+        public TextView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+            if (attrs == null)
+                return;
+            text = ResourceTable.ResolveText(attrs.GetAttributeValue(null, "text")) ?? string.Empty;
+            Hint = ResourceTable.ResolveText(attrs.GetAttributeValue(null, "hint"));
+        }
+
+        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public virtual string Text
+        {
+            get { return text; }
+            set
+            {
+                string old = text;
+                text = value ?? string.Empty;
+                if (old != text)
+                    TextChanged?.Invoke(this, new TextChangedEventArgs(text, 0, old.Length, text.Length));
+            }
+        }
+
+        public string Hint { get; set; }
+
+        public InputTypes InputType { get; set; }
+
+        public Color CurrentTextColor { get; private set; }
+
+        public float TextSize { get; set; }
+
+        public GravityFlags Gravity { get; set; }
+
+        public event EventHandler<TextChangedEventArgs> TextChanged;
+
+        public event EventHandler<EditorActionEventArgs> EditorAction;
+
+        public void SetText(string value)
+        {
+            Text = value;
+        }
+
+        public void SetTextColor(Color color)
+        {
+            CurrentTextColor = color;
+        }
+
+        public virtual void SetTextSize(ComplexUnitType unit, float size)
+        {
+            TextSize = size;
+        }
+
+        /// <summary>
+        /// What the keyboard's action key does: raises EditorAction.
+        /// </summary>
+        public void OnEditorAction(ImeAction actionCode)
+        {
+            EditorAction?.Invoke(this, new EditorActionEventArgs(false, actionCode, null));
+        }
+
+        internal override string DescribeSelf()
+        {
+            return "\"" + text + "\"";
+        }
+
+        public class EditorActionEventArgs : EventArgs
+        {
+            public EditorActionEventArgs(bool handled, ImeAction actionId, KeyEvent e)
+            {
+                Handled = handled;
+                ActionId = actionId;
+                Event = e;
+            }
+
+            public bool Handled { get; set; }
+
+            public ImeAction ActionId { get; }
+
+            public KeyEvent Event { get; }
+        }
+    }
+
+    public class EditText : TextView
+    {
+        public EditText(Context context) : base(context)
+        {
+            Focusable = true;
+        }
+
+        public EditText(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+            Focusable = true;
+        }
+
+        public void SetSelection(int index)
+        {
+        }
+
+        public void SelectAll()
+        {
+        }
+    }
+
+    public class Button : TextView
+    {
+        public Button(Context context) : base(context)
+        {
+        }
+
+        public Button(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+        }
+    }
+
+    [Flags]
+    public enum GravityFlags
+    {
+        NoGravity = 0,
+        Left = 3,
+        Right = 5,
+        Top = 48,
+        Bottom = 80,
+        CenterVertical = 16,
+        CenterHorizontal = 1,
+        Center = 17
+    }
+}
+
+namespace Android.Views
+{
+    public class KeyEvent : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.Util
+{
+    public enum ComplexUnitType
+    {
+        Px = 0,
+        Dip = 1,
+        Sp = 2
+    }
+}

@@ -285,7 +285,8 @@ namespace Android.App
         public static Dictionary<string, string> ContentPaths { get; } = new Dictionary<string, string>();
 
         /// <summary>
-        /// The view with this id name in the top dialog, else in the top screen.
+        /// The view with this id name in the top dialog, else in the top screen; else a shown view
+        /// with this text (a tab or a button without an id).
         /// </summary>
         public static View FindView(string idName)
         {
@@ -298,6 +299,12 @@ namespace Android.App
             foreach (View root in Roots())
             {
                 View found = root.Descendants().FirstOrDefault(v => v.IdName == idName);
+                if (found != null)
+                    return found;
+            }
+            foreach (View root in Roots())
+            {
+                View found = root.Descendants().FirstOrDefault(v => v.IsShown && v is Android.Widget.TextView text && text.Text == idName);
                 if (found != null)
                     return found;
             }

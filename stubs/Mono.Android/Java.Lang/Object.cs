@@ -20,7 +20,7 @@ namespace Java.Lang
             SetHandle(handle, transfer);
         }
 
-        partial void SetHandle(IntPtr handle, JniHandleOwnership transfer);
+        protected partial void SetHandle(IntPtr handle, JniHandleOwnership transfer);
 
         public virtual void Dispose()
         {

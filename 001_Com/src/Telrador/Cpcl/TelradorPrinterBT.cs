@@ -77,12 +77,12 @@ namespace Telrador.Cpcl
             _members.InstanceMethods.FinishCreateInstance(__id, this, null);
         }
 
-        [Register(".ctor", "(Lsewoo/cpcl/TelradorPrinterBT$TelradorPrintType;)V", "")]
+        [Register(".ctor", "(Ltelrador/cpcl/TelradorPrinterBT$TelradorPrintType;)V", "")]
         public unsafe TelradorPrinterBT(TelradorPrinterBT.TelradorPrintType printType) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
-            // This signature names the print type as an inner class of telrador/cpcl, not
-            // telrador/cpcl, and must match the Java constructor or the lookup fails.
-            const string __id = "(Lsewoo/cpcl/TelradorPrinterBT$TelradorPrintType;)V";
+            // This signature names the print type as the inner class registered below, and must
+            // match the Java constructor or the lookup fails.
+            const string __id = "(Ltelrador/cpcl/TelradorPrinterBT$TelradorPrintType;)V";
 
             if (Handle != IntPtr.Zero)
                 return;
@@ -387,7 +387,7 @@ namespace Telrador.Cpcl
                 {
                     // Each read fetches the static field again and wraps it; callers should
                     // compare values with Equals rather than by reference.
-                    const string __id = "CPCL.Lsewoo/cpcl/TelradorPrinterBT$TelradorPrintType;";
+                    const string __id = "CPCL.Ltelrador/cpcl/TelradorPrinterBT$TelradorPrintType;";
                     var __v = _members.StaticFields.GetObjectValue(__id);
                     return Java.Lang.Object.GetObject<TelradorPrintType>(__v.Handle, JniHandleOwnership.TransferLocalRef);
                 }
@@ -398,7 +398,7 @@ namespace Telrador.Cpcl
             {
                 get
                 {
-                    const string __id = "OTHER.Lsewoo/cpcl/TelradorPrinterBT$TelradorPrintType;";
+                    const string __id = "OTHER.Ltelrador/cpcl/TelradorPrinterBT$TelradorPrintType;";
                     var __v = _members.StaticFields.GetObjectValue(__id);
                     return Java.Lang.Object.GetObject<TelradorPrintType>(__v.Handle, JniHandleOwnership.TransferLocalRef);
                 }
@@ -432,10 +432,10 @@ namespace Telrador.Cpcl
             /// Looks the constant up by its exact Java name, such as CPCL or OTHER; Java throws for
             /// any other name.
             /// </summary>
-            [Register("valueOf", "(Ljava/lang/String;)Lsewoo/cpcl/TelradorPrinterBT$TelradorPrintType;", "")]
+            [Register("valueOf", "(Ljava/lang/String;)Ltelrador/cpcl/TelradorPrinterBT$TelradorPrintType;", "")]
             public static unsafe TelradorPrintType ValueOf(string p0)
             {
-                const string __id = "valueOf.(Ljava/lang/String;)Lsewoo/cpcl/TelradorPrinterBT$TelradorPrintType;";
+                const string __id = "valueOf.(Ljava/lang/String;)Ltelrador/cpcl/TelradorPrinterBT$TelradorPrintType;";
                 IntPtr native_p0 = JNIEnv.NewString(p0);
                 try
                 {
@@ -450,10 +450,10 @@ namespace Telrador.Cpcl
                 }
             }
 
-            [Register("values", "()[Lsewoo/cpcl/TelradorPrinterBT$TelradorPrintType;", "")]
+            [Register("values", "()[Ltelrador/cpcl/TelradorPrinterBT$TelradorPrintType;", "")]
             public static unsafe TelradorPrintType[] Values()
             {
-                const string __id = "values.()[Lsewoo/cpcl/TelradorPrinterBT$TelradorPrintType;";
+                const string __id = "values.()[Ltelrador/cpcl/TelradorPrinterBT$TelradorPrintType;";
                 var __rm = _members.StaticMethods.InvokeObjectMethod(__id, null);
                 // The Java array is copied into a new managed array, so changes to it do not reach
                 // Java.

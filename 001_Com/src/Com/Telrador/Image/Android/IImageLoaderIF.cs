@@ -6,7 +6,7 @@ namespace Com.Telrador.Image.Android
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.telrador.image.android']/interface[@name='ImageLoaderIF']"
 	[Register ("com/telrador/image/android/ImageLoaderIF", "", "Com.Telrador.Image.Android.IImageLoaderIFInvoker")]
-	public interface IImageLoaderIF : global::Java.Interop.IJavaPeerable {
+	public interface IImageLoaderIF : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telrador.image.android']/interface[@name='ImageLoaderIF']/method[@name='getThresHoldValue' and count(parameter)=0]"
 		[Register ("getThresHoldValue", "()I", "GetGetThresHoldValueHandler:Com.Telrador.Image.Android.IImageLoaderIFInvoker, AldeVan")]
 		int ThresHoldValue { get; }

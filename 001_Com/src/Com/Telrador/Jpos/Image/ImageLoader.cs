@@ -33,7 +33,7 @@ namespace Com.Telrador.Jpos.Image {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telrador.jpos.image']/class[@name='ImageLoader']/constructor[@name='ImageLoader' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ImageLoader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ImageLoader () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have created the Java peer, and creating
 			// another here would leave the first one unused.

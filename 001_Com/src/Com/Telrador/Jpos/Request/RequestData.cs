@@ -215,7 +215,7 @@ namespace Com.Telrador.Jpos.Request
 		/// The flag is read from the Java object each time. The value passed to the constructor is
 		/// not cached on this side.
 		/// </summary>
-		public virtual bool AsyncMode
+		public virtual unsafe bool AsyncMode
 		{
 			[Register("getAsyncMode", "()Z", "GetGetAsyncModeHandler")]
 			get
@@ -238,7 +238,7 @@ namespace Com.Telrador.Jpos.Request
 			return Java.Lang.Object.GetObject<RequestData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).EncryptMode;
 		}
 
-		public virtual bool EncryptMode
+		public virtual unsafe bool EncryptMode
 		{
 			[Register("getEncryptMode", "()Z", "GetGetEncryptModeHandler")]
 			get
@@ -261,7 +261,7 @@ namespace Com.Telrador.Jpos.Request
 			return Java.Lang.Object.GetObject<RequestData>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsPrintImmediate;
 		}
 
-		public virtual bool IsPrintImmediate
+		public virtual unsafe bool IsPrintImmediate
 		{
 			[Register("isPrintImmediate", "()Z", "GetIsPrintImmediateHandler")]
 			get
@@ -289,7 +289,7 @@ namespace Com.Telrador.Jpos.Request
 		}
 
 		[Register("getRequestData", "()[B", "GetGetRequestDataHandler")]
-		public virtual byte[] GetRequestData()
+		public virtual unsafe byte[] GetRequestData()
 		{
 			// The key combines the method name and its JNI signature, and must match the Java
 			// method exactly.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Telrador.Jpos.Printer.Lkp31 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.telrador.jpos.printer.lkp31']/class[@name='FormPrinter']"
 	[global::Android.Runtime.Register ("com/telrador/jpos/printer/lkp31/FormPrinter", DoNotGenerateAcw=true)]
-	public class FormPrinter : global::Com.Telrador.Jpos.Printer.Lkp31.ESCPOSPrinter {
+	public class FormPrinter : global::Com.Telrador.Jpos.Printer.ESCPOSPrinter {
 
 		/// <summary>
 		/// Connector delegates are built on first use and kept in static fields. This keeps them

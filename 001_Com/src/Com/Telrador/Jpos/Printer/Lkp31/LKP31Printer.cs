@@ -67,7 +67,7 @@ namespace Com.Telrador.Jpos.Printer.Lkp31 {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telrador.jpos.printer.lkp31']/class[@name='LKP31Printer']/constructor[@name='LKP31Printer' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LKP31Printer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LKP31Printer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass constructor or the runtime may already have attached a Java peer;
 			// creating a second Java object here would orphan the first.

@@ -1,0 +1,23 @@
+// Stand-in for Java.Lang.Exception (Mono.Android): java.lang.Exception's peer, a Throwable.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    public class Exception : Throwable
+    {
+        public Exception()
+        {
+        }
+
+        public Exception(string message)
+            : base(message)
+        {
+        }
+
+        protected Exception(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+    }
+}

@@ -117,7 +117,7 @@ namespace Android.Runtime
             IList list = value as IList;
             if (list != null)
             {
-                StringBuilder items = new StringBuilder(value is Array ? value.GetType().GetElementType().Name + "[" + list.Count + "] {" : "[");
+                StringBuilder items = new StringBuilder(value is Array ? "{" : "[");
                 for (int i = 0; i < list.Count && i < 16; i++)
                 {
                     items.Append(i == 0 ? "" : ", ").Append(Format(list[i]));

@@ -9,7 +9,7 @@ INSERT INTO Users (PkId, Id, Name, PasswordHash) VALUES (1, 'admin', 'Админ
 INSERT INTO Configuration (ConfigKey, ConfigValue) VALUES ('UseDocumentNumbering', 'Y'), ('DeprExpenseAccountId', '7020');
 
 INSERT INTO Menu (PkId, Id, Name, ParentPkId, ViewOrder, MenuType) VALUES
-    (1, 'ReportListSM', 'Үндсэн цэс', NULL, 1, NULL),
+    (1, 'ReportListSM', 'Үндсэн цэс', NULL, 1, 'SolmeVik.AssetMobile.Fragments;HomeFragment'),
     (2, 'AssetSM', 'Үндсэн хөрөнгө', 1, 2, 'SolmeVik.AssetMobile;AssetActivity'),
     (3, 'AssetListSM', 'Хөрөнгийн жагсаалт', 1, 3, 'SolmeVik.AssetMobile;AssetListActivity'),
     (4, 'AssetTotalListSM', 'Хөрөнгийн нэгтгэл', 1, 4, 'SolmeVik.AssetMobile;AssetTotalListActivity'),

@@ -80,7 +80,7 @@ namespace Android
     /// <summary>
     /// Stand-in for Android.AndroidException: base of Android's checked exceptions.
     /// </summary>
-    public class AndroidException : Exception
+    public class AndroidException : Java.Lang.Exception
     {
         public AndroidException(string message) : base(message)
         {

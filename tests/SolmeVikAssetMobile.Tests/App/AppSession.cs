@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using Android.App;
+using Android.Views;
+using AndroidHost;
+using AssetServer;
+
+namespace SolmeVikAssetMobile.Tests.App
+{
+    /// <summary>
+    /// The whole program as a user meets it: the server stand-in on a free loopback port over a
+    /// fresh copy of the seed data, and the app started on the phone stand-in from its splash
+    /// screen; by default the seeded user is logged in through the login form. Disposing fails
+    /// the test when the app crashed.
+    /// </summary>
+    public sealed class AppSession : IDisposable
+    {
+        public const string UserName = "admin";
+        public const string Password = "admin123";
+
+        private AppSession()
+        {
+        }
+
+        public RunningServer Server { get; private set; }
+
+        public PhoneHost Phone { get; private set; }
+
+        public string DataDir { get; private set; }
+
+        public Activity Current => Phone.CurrentActivity;
+
+        public static AppSession Start(bool login = true)
+        {
+            AppSession session = new AppSession();
+            session.DataDir = Path.Combine(Path.GetTempPath(), "asset-app-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(session.DataDir);
+            session.Server = ServerHost.StartAsync(Path.Combine(session.DataDir, "asset.db"), "http://127.0.0.1:0", true).GetAwaiter().GetResult();
+            session.Phone = new PhoneHost("SolmeVik.AssetMobile", Path.Combine(session.DataDir, "phone"));
+            session.Phone.Start();
+            if (login)
+                session.Login(UserName, Password);
+            return session;
+        }
+
+        /// <summary>
+        /// Fills the login form (server 127.0.0.1 and the server's port) and taps the login button.
+        /// </summary>
+        public string Login(string userName, string password)
+        {
+            Run("type txtServer " + Server.Host);
+            Run("type txtPort " + Server.Port);
+            Run("type txtUserName " + userName);
+            Run("type txtPassword " + password);
+            return Run("tap btnLogin");
+        }
+
+        public string Run(string command)
+        {
+            return Phone.Run(command);
+        }
+
+        public string Screen()
+        {
+            return Phone.Screen();
+        }
+
+        /// <summary>
+        /// The view with this id name on the screen (top dialog first).
+        /// </summary>
+        public T View<T>(string idName) where T : View
+        {
+            return OnUi(() => Android.App.Phone.FindView(idName) as T);
+        }
+
+        public T OnUi<T>(Func<T> func)
+        {
+            T result = default(T);
+            Android.App.Phone.Loop.Send(_ => result = func(), null);
+            return result;
+        }
+
+        public void Dispose()
+        {
+            int crashes = Phone?.Crashes.Count ?? 0;
+            string crash = crashes > 0 ? Phone.Crashes[0].ToString() : null;
+            Phone?.Dispose();
+            Server?.DisposeAsync().AsTask().GetAwaiter().GetResult();
+            try
+            {
+                Directory.Delete(DataDir, true);
+            }
+            catch (IOException)
+            {
+            }
+            if (crash != null)
+                throw new InvalidOperationException("the app crashed: " + crash);
+        }
+    }
+}

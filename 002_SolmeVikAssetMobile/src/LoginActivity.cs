@@ -66,11 +66,10 @@ namespace SolmeVik.AssetMobile
                 Entity.Common.Tools.IsShowQtyInCountGroupLine = prefs.GetString("IsShowQtyInCountGroupLine", EntityStatus.YES) == EntityStatus.YES;
                 Entity.Common.Tools.IsShowCountPercentInCountGroupLine = prefs.GetString("IsShowCountPercentInCountGroupLine", EntityStatus.YES) == EntityStatus.YES;
                 Entity.Common.Tools.IsShowCountQtyInCountGroupLine = prefs.GetString("IsShowCountQtyInCountGroupLine", EntityStatus.YES) == EntityStatus.YES;
-                // This line and the next both read the "SaleDocumentRowDesignType" key, so when
-                // that key is stored, the sort field and the sort type get the same string; only
-                // when it is absent do they differ ("Name" and "Ascending").
-                Entity.Common.Tools.SortFieldInCountGroupLine = prefs.GetString("SaleDocumentRowDesignType", "Name");
-                Entity.Common.Tools.SortTypeInCountGroupLine = prefs.GetString("SaleDocumentRowDesignType", "Ascending");
+                // The group-line sort is read from the keys the group options dialog saves it under;
+                // when they are absent the sort is by "Name", "Ascending".
+                Entity.Common.Tools.SortFieldInCountGroupLine = prefs.GetString("SortFieldInCountGroupLine", "Name");
+                Entity.Common.Tools.SortTypeInCountGroupLine = prefs.GetString("SortTypeInCountGroupLine", "Ascending");
             }
             catch (Exception ex) { UserInterfaceUtils.ShowError(this, ex, "Алдаа"); }
         }

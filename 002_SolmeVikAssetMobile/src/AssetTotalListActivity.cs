@@ -180,7 +180,8 @@ namespace SolmeVik.AssetMobile
         }
 
         /// <summary>
-        /// Opens the asset list filtered by the key of the tapped grouping.
+        /// Opens the assets of the tapped grouping: an asset type's in the asset list, a group's,
+        /// custodian's or location's in the totals' asset grid, which reads the row itself.
         /// </summary>
         private void ShowAssetList(object obj)
         {
@@ -191,7 +192,7 @@ namespace SolmeVik.AssetMobile
 
                 AssetListModel model = obj as AssetListModel;
 
-                Type type = ApplicationUtils.GetMenuType("SolmeVik.AssetMobile;AssetListActivity");
+                Type type = ApplicationUtils.GetMenuType(model.Type == "AssetType" ? "SolmeVik.AssetMobile;AssetListActivity" : "SolmeVik.AssetMobile;AssetTotalAssetListActivity");
 
                 Dictionary<string, object> param = new Dictionary<string, object>();
                 // Builds the filter text from the row's type. For example, Type "Location" with
@@ -200,6 +201,7 @@ namespace SolmeVik.AssetMobile
                 param.Add("Criteria", string.Format("{0} = {1}", (model.Type == "Group" ? "AssetGroupPkId" :
                                                                  model.Type == "Employee" ? "EmployeePkId" :
                                                                  model.Type == "Location" ? "AssetLocationPkId" : "AssetTypePkId"), model.PkId));
+                param.Add("AssetListModel", model);
 
                 ActivityUtils.StartActivity(type, this, param);
             }

@@ -171,5 +171,19 @@ namespace SolmeVik.AssetMobile
                 UserInterfaceUtils.ShowError(this, ex);
             }
         }
+
+        /// <summary>
+        /// Opens the calculation screen on the row's year and month; the list reloads when that
+        /// screen closes, so the calculated amount shows.
+        /// </summary>
+        private void CalcDepr(AssetDocumentListModel model)
+        {
+            Dictionary<string, object> param = new Dictionary<string, object>();
+            param.Add("Year", model.Year);
+            param.Add("Month", model.Month);
+
+            CalcAssetDeprActivity.LoadDataAction = LoadData;
+            ActivityUtils.StartActivity(typeof(CalcAssetDeprActivity), this, param);
+        }
     }
 }

@@ -122,7 +122,7 @@ namespace SolmeVik.AssetMobile
         /// </summary>
         private bool FilerRecords(object o)
         {
-            AssetDeprLine view = o as AssetDeprLine;
+            AssetLineView view = o as AssetLineView;
             if (view != null && !string.IsNullOrWhiteSpace(FilterText))
             {
                 if (Equal(view.AssetId, FilterText)) return true;

@@ -286,7 +286,7 @@ namespace SolmeVik.AssetMobile
                 {
                     // The list is replaced each time, so pictures left over from a previous asset
                     // are dropped.
-                    this.pictures = await businessLogic.GetAssetPic(assetView.PkId);
+                    this.pictures = await businessLogic.GetAssetPic(assetView.PkId, 0);
                     BindPicAdapter();
                 }
             }

@@ -1,4 +1,5 @@
-// Stand-in for Android.Bluetooth.BluetoothDevice (Mono.Android).
+// Stand-in for Android.Bluetooth.BluetoothDevice (Mono.Android): a paired device, by name and
+// hardware address.
 using System;
 using Android.Runtime;
 
@@ -13,5 +14,15 @@ namespace Android.Bluetooth
         internal BluetoothDevice(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
+
+        internal BluetoothDevice(string name, string address)
+        {
+            Name = name;
+            Address = address;
+        }
+
+        public string Name { get; }
+
+        public string Address { get; }
     }
 }

@@ -84,6 +84,7 @@ namespace Android.App
             Clock = 1000;
             Loop = new UiLoop();
             Loop.Crashed = OnCrash;
+            SystemApps.Install();
         }
 
         private static void ReadManifest(XDocument manifest)

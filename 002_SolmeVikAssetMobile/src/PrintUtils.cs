@@ -85,12 +85,12 @@ namespace SolmeVik.AssetMobile
 
         /// <summary>
         /// Always writes to the same fixed path, so each print overwrites the previous image. The
-        /// SolmeVik folder under external storage must already exist, or the FileStream constructor
-        /// throws.
+        /// SolmeVik folder under external storage is made when it is missing.
         /// </summary>
         private static bool SaveJpeg(Bitmap bm)
         {
             var imagePath = System.IO.Path.Combine(Android.OS.Environment.ExternalStorageDirectory.ToString(), "SolmeVik", "SL.jpeg");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(imagePath));
 
             if (System.IO.File.Exists(imagePath))
             {

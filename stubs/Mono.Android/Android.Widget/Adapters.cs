@@ -181,6 +181,7 @@ namespace Android.Widget
         public const int InvalidPosition = -1;
         private readonly Dictionary<int, View> rows = new Dictionary<int, View>();
         private bool stale;
+        private bool layoutRequested;
 
         protected AdapterView(Context context) : base(context)
         {
@@ -251,12 +252,35 @@ namespace Android.Widget
                 baseAdapter.Changed += MarkStale;
             rows.Clear();
             stale = false;
+            RequestRowLayout();
         }
 
         private void MarkStale()
         {
             stale = true;
+            RequestRowLayout();
         }
+
+        /// <summary>
+        /// As Android lays out a shown list after its data changes, the rows are bound on the UI
+        /// loop after the current work.
+        /// </summary>
+        private void RequestRowLayout()
+        {
+            if (layoutRequested || !LaysOutRows || Phone.Loop == null)
+                return;
+            layoutRequested = true;
+            Phone.Loop.Post(_ =>
+            {
+                layoutRequested = false;
+                if (!IsShown || RawAdapter == null)
+                    return;
+                for (int i = 0; i < RawAdapter.Count; i++)
+                    GetRowView(i);
+            }, null);
+        }
+
+        internal virtual bool LaysOutRows => true;
 
         /// <summary>
         /// The view of one row as the adapter builds it; an earlier view of the same row is handed
@@ -457,6 +481,8 @@ namespace Android.Widget
             SelectedItemPosition = position;
             Phone.Loop.Post(_ => RaiseItemSelected(position), null);
         }
+
+        internal override bool LaysOutRows => false;
 
         internal override void OnAdapterSet()
         {

@@ -200,9 +200,7 @@ namespace SolmeVikAssetMobile.Tests.Asset
         {
             using (AppSession session = OpenLaptop(PrinterAddress))
             {
-                // PrintUtils writes into SolmeVik without making the folder; the camera makes it.
                 string folder = System.IO.Path.Combine(Phone.ExternalStorage, "SolmeVik");
-                Directory.CreateDirectory(folder);
                 session.Run("install " + PrinterApp);
                 session.Run("type sbeSearch " + Laptop);
                 Assert.Equal("launch " + PrinterApp + " {imageheight=320, imagewidth=576, printeraddress=" + PrinterAddress + ", printtype=image}",
@@ -217,7 +215,6 @@ namespace SolmeVikAssetMobile.Tests.Asset
         {
             using (AppSession session = OpenLaptop(PrinterAddress))
             {
-                Directory.CreateDirectory(System.IO.Path.Combine(Phone.ExternalStorage, "SolmeVik"));
                 session.Run("install " + PrinterApp);
                 session.Run("type sbeSearch " + Laptop);
                 session.Run("uninstall " + PrinterApp);

@@ -62,6 +62,18 @@ namespace SolmeVik.Droid
             // aapt resource value: 0x7F09000F
             public const int txtUserName = 2131296271;
 
+            // aapt resource value: 0x7F090100
+            public const int gridControl = 2131296512;
+
+            // aapt resource value: 0x7F090101
+            public const int listView = 2131296513;
+
+            // aapt resource value: 0x7F090102
+            public const int txt_id = 2131296514;
+
+            // aapt resource value: 0x7F090103
+            public const int txt_name = 2131296515;
+
             private Id()
             {
             }
@@ -83,6 +95,15 @@ namespace SolmeVik.Droid
 
             // aapt resource value: 0x7F0C0004
             public const int user_profile = 2131492868;
+
+            // aapt resource value: 0x7F0C0100
+            public const int info_grid = 2131493120;
+
+            // aapt resource value: 0x7F0C0101
+            public const int info_list = 2131493121;
+
+            // aapt resource value: 0x7F0C0102
+            public const int info_list_row = 2131493122;
 
             private Layout()
             {

@@ -17,7 +17,7 @@ namespace SolmeVik.AssetMobile.Adapter
     /// </summary>
     public class AssetListAdapter : InfoListViewAdapter<AssetView>
     {
-        public AssetListAdapter(Context context, List<AssetView> listModels, Action dismiss) : base(context,
+        public AssetListAdapter(Context context, List<AssetView> listModels, Action dismiss = null) : base(context,
             listModels, dismiss)
         {
         }

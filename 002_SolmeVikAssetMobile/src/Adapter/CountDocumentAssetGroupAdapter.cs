@@ -18,7 +18,7 @@ namespace SolmeVik.AssetMobile.Adapter
     /// </summary>
     public class CountDocumentAssetGroupAdapter : BaseListViewRowAdapter<AssetCountGroupModel>
     {
-        public CountDocumentAssetGroupAdapter(Context context, List<AssetCountGroupModel> listModels, Action dismiss) : base(context, listModels, dismiss)
+        public CountDocumentAssetGroupAdapter(Context context, List<AssetCountGroupModel> listModels, Action dismiss = null) : base(context, listModels, dismiss)
         {
         }
 

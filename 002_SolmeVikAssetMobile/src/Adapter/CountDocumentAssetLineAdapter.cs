@@ -19,7 +19,7 @@ namespace SolmeVik.AssetMobile.Adapter
     /// </summary>
     public class CountDocumentAssetLineAdapter : BaseListViewRowAdapter<AssetCountLine>
     {
-        public CountDocumentAssetLineAdapter(Context context, List<AssetCountLine> listModels,Action dismiss) : base(context, listModels, dismiss)
+        public CountDocumentAssetLineAdapter(Context context, List<AssetCountLine> listModels,Action dismiss = null) : base(context, listModels, dismiss)
         {
         }
 

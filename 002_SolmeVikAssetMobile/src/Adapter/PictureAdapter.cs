@@ -16,7 +16,7 @@ namespace SolmeVik.AssetMobile.Adapter
     /// </summary>
     public class PictureAdapter : BaseListViewRowAdapter<AssetPictureModel>
     {
-        public PictureAdapter(Context context, List<AssetPictureModel> listModels, Action dismiss) : base(context,
+        public PictureAdapter(Context context, List<AssetPictureModel> listModels, Action dismiss = null) : base(context,
             listModels, dismiss)
         {
             // Double tap detection is on, as in the totals list.

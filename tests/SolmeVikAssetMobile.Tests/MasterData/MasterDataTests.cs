@@ -148,5 +148,23 @@ namespace SolmeVikAssetMobile.Tests.MasterData
                 Assert.Equal(EntityValue.NO, session.OnUi(() => ((SolmeVik.AssetMobile.Entity.AssetLocation)((AssetLocationActivity)session.Current).Model).IsWarehouse));
             }
         }
+
+        [Fact]
+        public void APickerListHandsTheRowToItsCallerOnceAndCloses()
+        {
+            using (AppSession session = AppSession.Start())
+            {
+                List<object> picked = new List<object>();
+                SolmeVik.Droid.UI.BaseInfoListActivity.SetSelectedObjectAction = picked.Add;
+                OpenReference(session, "Дансны жагсаалт");
+                session.Run("tap listView 1");
+                Assert.Equal("1520", Assert.IsType<SolmeVik.AssetMobile.Entity.Account>(Assert.Single(picked)).Id);
+                Assert.IsType<SolmeVik.Droid.UI.MenuFragmentActivity>(session.Current);
+                OpenTile(session, "Дансны жагсаалт");
+                session.Run("tap listView 1");
+                Assert.IsType<AccountActivity>(session.Current);
+                Assert.Single(picked);
+            }
+        }
     }
 }

@@ -166,5 +166,25 @@ namespace SolmeVikAssetMobile.Tests.MasterData
                 Assert.Single(picked);
             }
         }
+
+        [Fact]
+        public void TheAssetListShowsTheAssetsAndOpensTheCardOfARow()
+        {
+            using (AppSession session = AppSession.Start())
+            {
+                session.Run("pick sgvMenu 1");
+                Assert.IsType<AssetListActivity>(session.Current);
+                List<string> barcodes = session.OnUi(() =>
+                {
+                    ListView list = (ListView)Phone.FindView("listView");
+                    return Enumerable.Range(0, list.Count).Select(i => Text(list.GetRowView(i), "txt_barcode")).ToList();
+                });
+                Assert.Equal(Enumerable.Range(1, 12).Select(i => (10000000 + i).ToString()), barcodes);
+                Assert.Contains("txt_name \"T003 - Зөөврийн компьютер\"", session.Screen());
+                session.Run("tap listView 4");
+                Assert.IsType<AssetActivity>(session.Current);
+                Assert.Contains("txtBarCode SmartTextView \"10000005\"", session.Screen());
+            }
+        }
     }
 }

@@ -76,6 +76,7 @@ namespace SolmeVikAssetMobile.Tests.Depr
             using (AppSession session = AppSession.Start())
             {
                 session.Run("pick sgvMenu 6");
+                session.Run("tap btnSearch");
                 Assert.Contains(RowText(Row, DateTime.Today.Year) + "\"Бодогдоогүй\"", session.Screen());
                 Assert.Equal("7020", Calculate(session, 1));
                 Assert.Contains(RowText(Row, DateTime.Today.Year) + "\"Бодогдсон\" | " + MonthAmount, session.Screen());
@@ -88,6 +89,7 @@ namespace SolmeVikAssetMobile.Tests.Depr
             using (AppSession session = AppSession.Start())
             {
                 session.Run("pick sgvMenu 6");
+                session.Run("tap btnSearch");
                 Assert.Equal("7010", Calculate(session, 0));
                 session.Run("tap listView " + Row + " linearLayout");
                 session.Run("tap listView " + Row + " btn_DeprListView");

@@ -62,6 +62,39 @@ namespace SolmeVik.Droid
             // aapt resource value: 0x7F09000F
             public const int txtUserName = 2131296271;
 
+            // aapt resource value: 0x7F090300
+            public const int btnCodeEditClear = 2131297024;
+
+            // aapt resource value: 0x7F090301
+            public const int btnDateEditPick = 2131297025;
+
+            // aapt resource value: 0x7F090302
+            public const int btnExpandableHeader = 2131297026;
+
+            // aapt resource value: 0x7F090303
+            public const int dteFilterBeginDate = 2131297027;
+
+            // aapt resource value: 0x7F090304
+            public const int dteFilterEndDate = 2131297028;
+
+            // aapt resource value: 0x7F090305
+            public const int llExpandableContent = 2131297029;
+
+            // aapt resource value: 0x7F090306
+            public const int lvCodeEditList = 2131297030;
+
+            // aapt resource value: 0x7F090307
+            public const int sbeCodeEditSearch = 2131297031;
+
+            // aapt resource value: 0x7F090308
+            public const int txtCodeEditEmpty = 2131297032;
+
+            // aapt resource value: 0x7F090309
+            public const int txtCodeEditValue = 2131297033;
+
+            // aapt resource value: 0x7F09030A
+            public const int txtDateEditValue = 2131297034;
+
             private Id()
             {
             }
@@ -83,6 +116,9 @@ namespace SolmeVik.Droid
 
             // aapt resource value: 0x7F0C0004
             public const int user_profile = 2131492868;
+
+            // aapt resource value: 0x7F0C0300
+            public const int code_edit_lookup = 2131493632;
 
             private Layout()
             {

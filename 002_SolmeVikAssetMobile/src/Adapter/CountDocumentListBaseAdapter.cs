@@ -30,7 +30,7 @@ namespace SolmeVik.AssetMobile.Adapter
             }
         }
 
-        public CountDocumentListBaseAdapter(Context context, List<AssetDocumentListModel> listModels, Action dismiss) : base(context, listModels, dismiss)
+        public CountDocumentListBaseAdapter(Context context, List<AssetDocumentListModel> listModels, Action dismiss = null) : base(context, listModels, dismiss)
         {
         }
 

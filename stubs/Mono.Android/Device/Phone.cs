@@ -175,6 +175,8 @@ namespace Android.App
             Activity caller = from as Activity;
             if (intent.ComponentType != null)
             {
+                if (!typeof(Activity).IsAssignableFrom(intent.ComponentType) || intent.ComponentType.IsAbstract)
+                    throw new ActivityNotFoundException("Unable to find explicit activity class {" + PackageName + "/" + intent.ComponentType.FullName + "}; have you declared this activity in your AndroidManifest.xml?");
                 Loop.Post(_ => Open(caller, intent, requestCode), null);
                 return;
             }

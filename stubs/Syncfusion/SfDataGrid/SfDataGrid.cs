@@ -149,6 +149,8 @@ namespace Syncfusion.SfDataGrid
                 return string.Empty;
             if (column is GridNumericColumn numeric && value is IConvertible && !(value is string))
                 return Convert.ToDecimal(value, CultureInfo.InvariantCulture).ToString("N" + numeric.NumberDecimalDigits, CultureInfo.InvariantCulture);
+            if (!string.IsNullOrEmpty(column.Format) && value is IFormattable formattable)
+                return formattable.ToString(column.Format, CultureInfo.InvariantCulture);
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 

@@ -14,7 +14,8 @@ namespace SolmeVik.Droid.UI
 {
     /// <summary>
     /// Base of document lists. Its layout holds a GridControl with the id "gridControl" or a
-    /// ListView with the id "listView" (or both); the screen loads the rows itself (LoadData).
+    /// ListView with the id "listView" (or both); the rows are loaded (LoadData) when the screen
+    /// opens and whenever the screen asks again.
     /// A tap on a grid row opens the document (ShowDocumentActivity), its swipe buttons open it
     /// to read, copy it into a new one or delete it after a question.
     /// </summary>
@@ -47,6 +48,12 @@ namespace SolmeVik.Droid.UI
             GridControl.AddSwipeButton("btnViewDocument", "Харах", Color.Rgb(33, 150, 243)).Click += (sender, e) => OpenDocument(GridControl.SelectedItem, false, true);
             GridControl.AddSwipeButton("btnCopyDocument", "Хуулах", Color.Rgb(76, 175, 80)).Click += (sender, e) => OpenDocument(GridControl.SelectedItem, true, false);
             GridControl.AddSwipeButton("btnDeleteDocument", "Устгах", Color.Rgb(244, 67, 54)).Click += (sender, e) => DeleteDocument(GridControl.SelectedItem as IDocumentListModel);
+        }
+
+        protected override void OnLoadActivity()
+        {
+            base.OnLoadActivity();
+            LoadData();
         }
 
         /// <summary>

@@ -295,7 +295,7 @@ namespace SolmeVik.AssetMobile
             if (drepeatedTransfer.Count > 0)
             {
                 string ids = string.Empty;
-                drepeatedTransfer.ForEach(x => { ids += string.Format("Баар код - {0}{1}", x, Environment.NewLine); });
+                drepeatedTransfer.ForEach(x => { ids += string.Format("Баар код - {0}{1}", x, System.Environment.NewLine); });
 
                 isValid = false;
                 UserInterfaceUtils.ShowWarning(this, ids, "Хөрөнгийн баар код давхардаж байна!");
@@ -308,7 +308,7 @@ namespace SolmeVik.AssetMobile
             if (assetEmpty.Count > 0)
             {
                 string ids = string.Empty;
-                assetEmpty.ForEach(x => { ids += string.Format("Баар код - {0}{1}", x.AssetId, Environment.NewLine); });
+                assetEmpty.ForEach(x => { ids += string.Format("Баар код - {0}{1}", x.AssetId, System.Environment.NewLine); });
 
                 isValid = false;
                 UserInterfaceUtils.ShowWarning(this, ids, "Шилжих байршил, эзэмшигч сонгогдоогүй байна!");
@@ -319,7 +319,7 @@ namespace SolmeVik.AssetMobile
             if (assetSame.Count > 0)
             {
                 string ids = string.Empty;
-                assetSame.ForEach(x => { ids += string.Format("Баар код - {0}{1}", x.AssetId, Environment.NewLine); });
+                assetSame.ForEach(x => { ids += string.Format("Баар код - {0}{1}", x.AssetId, System.Environment.NewLine); });
 
                 isValid = false;
                 UserInterfaceUtils.ShowWarning(this, "Шилжүүлэх байршил, эд хариуцагч хүлээн авах байршил, эд хариуцагч ижил байх боломжгүй !", "Анхааруулга");
@@ -387,9 +387,9 @@ namespace SolmeVik.AssetMobile
                             IEnumerable<AssetLine> assetLines = list.Cast<AssetLine>();
                             if (assetLines != null || assetLines.Count() > 0)
                             {
-                                // The value used here is the net quantity, debit minus credit,
-                                // summed over the asset's lines. Debit 5 and credit 2 give 3.
-                                transfer.CurrentCost = assetLines.Sum(x => x.DebitQty - x.CreditQty);
+                                // The value used here is the net amount, debit minus credit,
+                                // summed over the asset's lines.
+                                transfer.CurrentCost = assetLines.Sum(x => x.DebitAmt - x.CreditAmt);
                             }
                         }
                     }

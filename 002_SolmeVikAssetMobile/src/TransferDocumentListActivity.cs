@@ -112,6 +112,25 @@ namespace SolmeVik.AssetMobile
             base.ShowDocumentActivity("SolmeVik.AssetMobile;TransferDocumentActivity", documentListModel.DocumentPkId, isCopy);
         }
 
+        /// <summary>
+        /// Opens an empty transfer (no key, so a new document with the next number); a save there
+        /// reloads this list.
+        /// </summary>
+        private void btnAddDocument_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (ActionInProgress)
+                    return;
+
+                base.ShowDocumentActivity("SolmeVik.AssetMobile;TransferDocumentActivity", 0, false);
+            }
+            catch (Exception ex)
+            {
+                UserInterfaceUtils.ShowError(this, ex, "Алдаа");
+            }
+        }
+
         public void OnButtonClickListener(MAF.Common.ItemClickEventArgs e)
         {
             try

@@ -41,8 +41,8 @@ namespace SolmeVik.AssetMobile.Adapter
 
             if (tvTransDate != null)
             {
-                // The pattern is year/month/two-digit year, so 5 March 2024 shows as "2024/03/24".
-                tvTransDate.Text = $"{model.DocumentDate:yyyy/MM/yy}";
+                // 5 March 2024 shows as "2024/03/05".
+                tvTransDate.Text = $"{model.DocumentDate:yyyy/MM/dd}";
             }
 
             if (tvTransNum != null)

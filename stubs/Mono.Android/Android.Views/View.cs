@@ -73,7 +73,17 @@ namespace Android.Views
         public virtual ViewStates Visibility
         {
             get { return visibility; }
-            set { visibility = value; }
+            set
+            {
+                bool shown = value == ViewStates.Visible && visibility != ViewStates.Visible;
+                visibility = value;
+                // A list that comes into view gets laid out, its rows bound, as on Android.
+                if (shown)
+                {
+                    foreach (View view in Descendants())
+                        (view as Android.Widget.AdapterView)?.RequestRowLayout();
+                }
+            }
         }
 
         public IViewParent Parent { get; internal set; }

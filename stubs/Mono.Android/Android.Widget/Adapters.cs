@@ -265,7 +265,7 @@ namespace Android.Widget
         /// As Android lays out a shown list after its data changes, the rows are bound on the UI
         /// loop after the current work.
         /// </summary>
-        private void RequestRowLayout()
+        internal void RequestRowLayout()
         {
             if (layoutRequested || !LaysOutRows || Phone.Loop == null)
                 return;

@@ -6,11 +6,3 @@ namespace Syncfusion.Android.Carousel
     {
     }
 }
-
-// Until the tab view's stand-in lands, the count list's row adapter imports it for nothing.
-namespace Syncfusion.Android.TabView
-{
-    internal static class Namespace
-    {
-    }
-}

@@ -62,8 +62,8 @@ CREATE TABLE AssetCountLine (PkId INTEGER PRIMARY KEY, DocumentPkId INTEGER NOT 
     AssetTypePkId INTEGER, AssetTypeId TEXT, AssetTypeName TEXT, AssetGroupPkId INTEGER, AssetGroupId TEXT, AssetGroupType TEXT,
     AssetAccountPkId INTEGER, AssetAccountId TEXT, DeprAccountPkId INTEGER, DeprAccountId TEXT,
     AssetLocationPkId INTEGER, AssetLocationId TEXT, AssetLocationName TEXT, EmployeePkId INTEGER, EmployeeId TEXT, EmployeeName TEXT,
-    CountLocationPkId INTEGER NOT NULL DEFAULT 0, CountLocationId TEXT, CountLocationName TEXT,
-    CountEmployeePkId INTEGER NOT NULL DEFAULT 0, CountEmployeeId TEXT, CountEmployeeName TEXT,
+    CountLocationPkId INTEGER NOT NULL DEFAULT 0, CountLocationId TEXT NOT NULL DEFAULT '', CountLocationName TEXT NOT NULL DEFAULT '',
+    CountEmployeePkId INTEGER NOT NULL DEFAULT 0, CountEmployeeId TEXT NOT NULL DEFAULT '', CountEmployeeName TEXT NOT NULL DEFAULT '',
     IsIntangible TEXT, IsFraction TEXT, IsAdded TEXT NOT NULL DEFAULT 'N',
     BeginUsedDate DATE, EndUsedDate DATE, TaxEndUsedDate DATE, LastDeprDate DATE,
     UsageYear INTEGER NOT NULL DEFAULT 0, TaxUsageYear INTEGER NOT NULL DEFAULT 0, UsageNorm INTEGER NOT NULL DEFAULT 0,
@@ -166,5 +166,17 @@ BEGIN
         AssetCount = (SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = NEW.DocumentPkId),
         TotalBeginQty = (SELECT IFNULL(SUM(BeginQty), 0) FROM AssetCountLine WHERE DocumentPkId = NEW.DocumentPkId),
         TotalEndQty = (SELECT IFNULL(SUM(EndQty), 0) FROM AssetCountLine WHERE DocumentPkId = NEW.DocumentPkId)
+    WHERE PkId = NEW.PkId;
+END;
+
+-- The counting screen saves only the keys of the location and custodian an asset was counted at;
+-- the line keeps their codes and names beside them, as it does for the book ones.
+CREATE TRIGGER AssetCountLine_Counted AFTER UPDATE OF CountLocationPkId, CountEmployeePkId ON AssetCountLine
+BEGIN
+    UPDATE AssetCountLine SET
+        CountLocationId = IFNULL((SELECT Id FROM AssetLocation WHERE PkId = NEW.CountLocationPkId), ''),
+        CountLocationName = IFNULL((SELECT Name FROM AssetLocation WHERE PkId = NEW.CountLocationPkId), ''),
+        CountEmployeeId = IFNULL((SELECT Id FROM Customer WHERE PkId = NEW.CountEmployeePkId), ''),
+        CountEmployeeName = IFNULL((SELECT Name FROM Customer WHERE PkId = NEW.CountEmployeePkId), '')
     WHERE PkId = NEW.PkId;
 END;

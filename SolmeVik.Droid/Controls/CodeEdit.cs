@@ -36,10 +36,6 @@ namespace SolmeVik.Droid.Controls
         private CodeEditItem item;
         private int version;
 
-        public CodeEdit(Context context) : this(context, null)
-        {
-        }
-
         public CodeEdit(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             SolmeVik = new CodeEditSettings

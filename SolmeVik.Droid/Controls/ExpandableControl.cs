@@ -17,10 +17,6 @@ namespace SolmeVik.Droid.Controls
         private readonly Button btnHeader;
         private readonly FrameLayout content;
 
-        public ExpandableControl(Context context) : this(context, null)
-        {
-        }
-
         public ExpandableControl(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Orientation = Orientation.Vertical;

@@ -18,11 +18,6 @@ namespace SolmeVik.Droid.Controls
     {
         private LinearLayout swipeButtons;
 
-        public GridControl(Context context) : base(context)
-        {
-            Initialize();
-        }
-
         public GridControl(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Initialize();

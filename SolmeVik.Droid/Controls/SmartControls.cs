@@ -13,10 +13,6 @@ namespace SolmeVik.Droid.Controls
     /// </summary>
     public class SmartTextView : TextView
     {
-        public SmartTextView(Context context) : base(context)
-        {
-        }
-
         public SmartTextView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -27,10 +23,6 @@ namespace SolmeVik.Droid.Controls
     /// </summary>
     public class SmartEditText : EditText
     {
-        public SmartEditText(Context context) : base(context)
-        {
-        }
-
         public SmartEditText(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -41,10 +33,6 @@ namespace SolmeVik.Droid.Controls
     /// </summary>
     public class SmartButton : Button
     {
-        public SmartButton(Context context) : base(context)
-        {
-        }
-
         public SmartButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -75,10 +63,6 @@ namespace SolmeVik.Droid.Controls
     public class SmartBarcodeEdit : LinearLayout
     {
         private readonly EditText editText;
-
-        public SmartBarcodeEdit(Context context) : this(context, null)
-        {
-        }
 
         public SmartBarcodeEdit(Context context, IAttributeSet attrs) : base(context, attrs)
         {
@@ -112,10 +96,6 @@ namespace SolmeVik.Droid.Controls
     /// </summary>
     public class SmartSpinner : Spinner
     {
-        public SmartSpinner(Context context) : base(context)
-        {
-        }
-
         public SmartSpinner(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

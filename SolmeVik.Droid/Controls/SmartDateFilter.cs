@@ -15,10 +15,6 @@ namespace SolmeVik.Droid.Controls
         private readonly SmartDateEdit dteBeginDate;
         private readonly SmartDateEdit dteEndDate;
 
-        public SmartDateFilter(Context context) : this(context, null)
-        {
-        }
-
         public SmartDateFilter(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Orientation = Orientation.Horizontal;

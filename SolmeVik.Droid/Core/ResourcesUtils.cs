@@ -22,11 +22,6 @@ namespace SolmeVik.Droid.Core
             return GetIdentifier(idName, "id");
         }
 
-        public static int GetDrawableId(string drawableName)
-        {
-            return GetIdentifier(drawableName, "drawable");
-        }
-
         private static int GetIdentifier(string name, string kind)
         {
             return Application.Context.Resources.GetIdentifier(name, kind, Application.Context.PackageName);

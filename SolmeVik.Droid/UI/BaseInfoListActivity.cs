@@ -48,11 +48,6 @@ namespace SolmeVik.Droid.UI
 
         public GridControl GridControl { get; private set; }
 
-        /// <summary>
-        /// True when this list was opened to pick a row.
-        /// </summary>
-        protected bool IsPicker => selectedObjectAction != null;
-
         protected override void OnCreate(Bundle savedInstanceState)
         {
             selectedObjectAction = SetSelectedObjectAction;

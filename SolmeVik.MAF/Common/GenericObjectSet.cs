@@ -64,11 +64,6 @@ namespace SolmeVik.MAF.Common
             SetEntityName(index, entityName);
         }
 
-        public string GetEntityName(int index)
-        {
-            return index < EntityNameList.Count ? EntityNameList[index] : null;
-        }
-
         private void SetEntityName(int index, string name)
         {
             while (EntityNameList.Count <= index)

@@ -9,10 +9,6 @@ namespace SolmeVik.Droid.Controls.Inherited
     /// </summary>
     public class SmartGridView : GridView
     {
-        public SmartGridView(Context context) : base(context)
-        {
-        }
-
         public SmartGridView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

@@ -11,10 +11,6 @@ namespace SolmeVik.Droid.Controls.Inherited
     /// </summary>
     public class SmartImageView : ImageView
     {
-        public SmartImageView(Context context) : base(context)
-        {
-        }
-
         public SmartImageView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -25,10 +21,6 @@ namespace SolmeVik.Droid.Controls.Inherited
     /// </summary>
     public class SmartImageButton : ImageButton
     {
-        public SmartImageButton(Context context) : base(context)
-        {
-        }
-
         public SmartImageButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -39,10 +31,6 @@ namespace SolmeVik.Droid.Controls.Inherited
     /// </summary>
     public class SmartListView : ListView
     {
-        public SmartListView(Context context) : base(context)
-        {
-        }
-
         public SmartListView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -57,10 +45,6 @@ namespace SolmeVik.Droid.Controls.Inherited
         private readonly LinearLayout header;
         private readonly List<View> contents = new List<View>();
         private readonly List<Button> buttons = new List<Button>();
-
-        public SmartTabView(Context context) : this(context, null)
-        {
-        }
 
         public SmartTabView(Context context, IAttributeSet attrs) : base(context, attrs)
         {

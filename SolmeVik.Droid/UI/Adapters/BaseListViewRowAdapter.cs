@@ -109,11 +109,6 @@ namespace SolmeVik.Droid.UI.Adapters
                 Raise(registration, (View)sender, false, false);
         }
 
-        protected void Raise(string eventType, int position, View view, bool isLongClick, bool isDoubleClick)
-        {
-            Raise(new Registration(eventType, position), view, isLongClick, isDoubleClick);
-        }
-
         private void Raise(Registration registration, View view, bool isLongClick, bool isDoubleClick)
         {
             if (listener == null || registration.Position < 0 || registration.Position >= Datasource.Count)

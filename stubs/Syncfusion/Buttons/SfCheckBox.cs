@@ -7,10 +7,6 @@ namespace Syncfusion.Android.Buttons
 {
     public class SfCheckBox : CheckBox
     {
-        public SfCheckBox(Context context) : base(context)
-        {
-        }
-
         public SfCheckBox(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

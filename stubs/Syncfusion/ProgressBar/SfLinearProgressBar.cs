@@ -11,10 +11,6 @@ namespace Syncfusion.Android.ProgressBar
 {
     public class SfLinearProgressBar : FrameLayout
     {
-        public SfLinearProgressBar(Context context) : base(context)
-        {
-        }
-
         public SfLinearProgressBar(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

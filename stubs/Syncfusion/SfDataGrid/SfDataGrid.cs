@@ -19,11 +19,6 @@ namespace Syncfusion.SfDataGrid
     {
         private object itemsSource;
 
-        public SfDataGrid(Context context) : base(context)
-        {
-            View = new CollectionViewAdv(this);
-        }
-
         public SfDataGrid(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             View = new CollectionViewAdv(this);
@@ -33,8 +28,6 @@ namespace Syncfusion.SfDataGrid
 
         public ObservableCollection<GroupColumnDescription> GroupColumnDescriptions { get; } = new ObservableCollection<GroupColumnDescription>();
 
-        public ColumnSizer ColumnSizer { get; set; } = ColumnSizer.None;
-
         public bool AutoGenerateColumns { get; set; }
 
         public bool AllowSwiping { get; set; }
@@ -42,8 +35,6 @@ namespace Syncfusion.SfDataGrid
         public View LeftSwipeView { get; set; }
 
         public View RightSwipeView { get; set; }
-
-        public SelectionMode SelectionMode { get; set; } = SelectionMode.Single;
 
         /// <summary>
         /// Rows of the grid; a new source gets a new view.
@@ -69,15 +60,7 @@ namespace Syncfusion.SfDataGrid
 
         public object SelectedItem { get; set; }
 
-        public int SelectedIndex
-        {
-            get { return View.Records.IndexOf(SelectedItem); }
-            set { SelectedItem = value >= 0 && value < View.Records.Count ? View.Records[value] : null; }
-        }
-
         public event EventHandler<GridTappedEventArgs> GridTapped;
-
-        public event EventHandler<GridLongPressedEventArgs> GridLongPressed;
 
         public event EventHandler<GridSelectionChangedEventArgs> SelectionChanged;
 
@@ -125,13 +108,6 @@ namespace Syncfusion.SfDataGrid
                 }
             }
             return false;
-        }
-
-        internal bool HostLongPress(int row)
-        {
-            object item = Row(row);
-            GridLongPressed?.Invoke(this, new GridLongPressedEventArgs(row + 1, item));
-            return true;
         }
 
         private object Row(int row)
@@ -274,18 +250,9 @@ namespace Syncfusion.SfDataGrid
     public enum ColumnSizer
     {
         None,
-        LastColumnFill,
         Star,
         Auto,
-        SizeToHeader,
         AutoWithHeader
-    }
-
-    public enum SelectionMode
-    {
-        None,
-        Single,
-        Multiple
     }
 
     public class GridTappedEventArgs : EventArgs
@@ -299,13 +266,6 @@ namespace Syncfusion.SfDataGrid
         public int RowIndex { get; }
 
         public object RowData { get; }
-    }
-
-    public class GridLongPressedEventArgs : GridTappedEventArgs
-    {
-        public GridLongPressedEventArgs(int rowIndex, object rowData) : base(rowIndex, rowData)
-        {
-        }
     }
 
     public class GridSelectionChangedEventArgs : EventArgs
@@ -332,8 +292,6 @@ namespace Syncfusion.SfDataGrid
         public int RowIndex { get; }
 
         public object RowData { get; }
-
-        public bool Cancel { get; set; }
     }
 
     public class SwipeEndedEventArgs : EventArgs

@@ -18,10 +18,6 @@ namespace Syncfusion.Android.TabView
         private readonly FrameLayout contents;
         private int selectedIndex = -1;
 
-        public SfTabView(Context context) : this(context, null)
-        {
-        }
-
         public SfTabView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             LinearLayout panel = new LinearLayout(context) { Orientation = Orientation.Vertical };

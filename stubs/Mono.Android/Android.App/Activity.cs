@@ -1,7 +1,6 @@
 // Stand-in for Android.App.Activity and Application (Mono.Android): a screen with its life
 // cycle (OnCreate, OnStart, OnResume, OnPause, OnStop, OnDestroy), content view, options menu
 // and results, driven by the phone stand-in on its UI loop.
-using System;
 using System.Reflection;
 using Android.Content;
 using Android.OS;
@@ -16,11 +15,6 @@ namespace Android.App
         private string title;
 
         public Activity()
-        {
-            Decor = new FrameLayout(this);
-        }
-
-        protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
             Decor = new FrameLayout(this);
         }
@@ -53,11 +47,7 @@ namespace Android.App
 
         public bool IsDestroyed { get; private set; }
 
-        public Window Window { get; } = new Window();
-
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
-
-        public Application Application => Phone.Application;
 
         public ActionBar ActionBar { get; private set; }
 
@@ -66,7 +56,7 @@ namespace Android.App
             Intent = intent;
             Caller = caller;
             RequestCode = requestCode;
-            ActionBar = new ActionBar(this);
+            ActionBar = new ActionBar();
             ActivityAttribute attribute = GetType().GetCustomAttribute<ActivityAttribute>(false);
             title = ResourceTable.ResolveText(attribute?.Label) ?? GetType().Name;
             NoHistory = (attribute != null && attribute.NoHistory) || (intent.Flags & ActivityFlags.NoHistory) != 0;
@@ -78,12 +68,6 @@ namespace Android.App
             LayoutInflater.From(this).Inflate(layoutResID, Decor, true);
         }
 
-        public virtual void SetContentView(View view)
-        {
-            Decor.RemoveAllViews();
-            Decor.AddView(view);
-        }
-
         public T FindViewById<T>(int id) where T : View
         {
             return Decor.FindViewById<T>(id);
@@ -92,11 +76,6 @@ namespace Android.App
         public View FindViewById(int id)
         {
             return Decor.FindViewById(id);
-        }
-
-        public bool RequestWindowFeature(WindowFeatures featureId)
-        {
-            return true;
         }
 
         public virtual void Finish()
@@ -112,34 +91,9 @@ namespace Android.App
             ResultCode = resultCode;
         }
 
-        public void SetResult(Result resultCode, Intent data)
-        {
-            ResultCode = resultCode;
-            ResultData = data;
-        }
-
         public virtual void StartActivityForResult(Intent intent, int requestCode)
         {
             Phone.StartActivity(this, intent, requestCode);
-        }
-
-        public void StartActivityForResult(Type activityType, int requestCode)
-        {
-            StartActivityForResult(new Intent(this, activityType), requestCode);
-        }
-
-        public void RunOnUiThread(Action action)
-        {
-            if (Phone.Loop.IsCurrent)
-                action();
-            else
-                Phone.Loop.Post(_ => action(), null);
-        }
-
-        public void InvalidateOptionsMenu()
-        {
-            if (OptionsMenu != null)
-                CreateOptionsMenu();
         }
 
         internal void CreateOptionsMenu()
@@ -244,17 +198,9 @@ namespace Android.App
         {
         }
 
-        protected Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         /// <summary>
         /// The application's context.
         /// </summary>
         public static Context Context => Phone.Application;
-
-        public virtual void OnCreate()
-        {
-        }
     }
 }

@@ -13,8 +13,6 @@ namespace Android.App
 
         public string Theme { get; set; }
 
-        public string Icon { get; set; }
-
         public bool MainLauncher { get; set; }
 
         public bool NoHistory { get; set; }
@@ -27,7 +25,6 @@ namespace Android.App
     public enum Result
     {
         Canceled = 0,
-        FirstUser = 1,
         Ok = -1
     }
 
@@ -36,42 +33,12 @@ namespace Android.App
     /// </summary>
     public class ActionBar : Java.Lang.Object
     {
-        internal ActionBar(Activity activity)
+        internal ActionBar()
         {
-            Activity = activity;
         }
-
-        internal Activity Activity { get; }
-
-        public string Title
-        {
-            get { return Activity.Title; }
-            set { Activity.Title = value; }
-        }
-
-        public string Subtitle { get; set; }
-
-        public bool IsShowing { get; private set; } = true;
-
-        internal bool HomeAsUp { get; private set; }
 
         public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp)
         {
-            HomeAsUp = showHomeAsUp;
-        }
-
-        public void SetHomeButtonEnabled(bool enabled)
-        {
-        }
-
-        public void Hide()
-        {
-            IsShowing = false;
-        }
-
-        public void Show()
-        {
-            IsShowing = true;
         }
     }
 }

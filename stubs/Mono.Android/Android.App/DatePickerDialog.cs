@@ -5,7 +5,6 @@
 using System;
 using System.Globalization;
 using Android.Content;
-using Android.Util;
 using Android.Widget;
 
 namespace Android.App
@@ -26,11 +25,6 @@ namespace Android.App
         public DatePicker DatePicker { get; }
 
         public event EventHandler<DateSetEventArgs> DateSet;
-
-        public void UpdateDate(int year, int monthOfYear, int dayOfMonth)
-        {
-            DatePicker.UpdateDate(year, monthOfYear, dayOfMonth);
-        }
 
         public class DateSetEventArgs : EventArgs
         {
@@ -65,21 +59,11 @@ namespace Android.Widget
         {
         }
 
-        public DatePicker(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
         public int Year => date.Year;
 
         public int Month => date.Month - 1;
 
         public int DayOfMonth => date.Day;
-
-        public DateTime DateTime
-        {
-            get { return date; }
-            set { date = value.Date; }
-        }
 
         public void UpdateDate(int year, int month, int dayOfMonth)
         {

@@ -38,10 +38,6 @@ namespace Android.App
             Owner = context as Activity ?? Phone.Top;
         }
 
-        public Dialog(Context context, int themeResId) : this(context)
-        {
-        }
-
         public Context Context { get; }
 
         public Window Window { get; } = new Window();
@@ -91,10 +87,6 @@ namespace Android.App
         public void SetCancelable(bool flag)
         {
             Cancelable = flag;
-        }
-
-        public void SetCanceledOnTouchOutside(bool cancel)
-        {
         }
 
         public virtual void SetTitle(string title)
@@ -240,11 +232,6 @@ namespace Android.App
                 return this;
             }
 
-            public Builder SetIcon(int iconId)
-            {
-                return this;
-            }
-
             public Builder SetCancelable(bool cancelable)
             {
                 this.cancelable = cancelable;
@@ -260,12 +247,6 @@ namespace Android.App
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 buttons.Add(Tuple.Create(-2, text, handler));
-                return this;
-            }
-
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler)
-            {
-                buttons.Add(Tuple.Create(-3, text, handler));
                 return this;
             }
 

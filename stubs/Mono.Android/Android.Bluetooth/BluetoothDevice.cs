@@ -7,10 +7,6 @@ namespace Android.Bluetooth
 {
     public sealed partial class BluetoothDevice : Java.Lang.Object
     {
-        internal BluetoothDevice()
-        {
-        }
-
         internal BluetoothDevice(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

@@ -1,5 +1,5 @@
-// Stand-in for Android.Content.Res.Resources (Mono.Android): resource ids by name and strings,
-// read from the app's Resource.designer.cs and values XML.
+// Stand-in for Android.Content.Res.Resources (Mono.Android): resource ids by name, read from the
+// app's Resource.designer.cs.
 using System;
 using Android.App;
 
@@ -20,39 +20,11 @@ namespace Android.Content.Res
             return ResourceTable.GetIdentifier(name, defType);
         }
 
-        public string GetString(int id)
-        {
-            string name = ResourceTable.GetName(id);
-            string text = name == null ? null : ResourceTable.GetString(name);
-            if (text == null)
-                throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
-            return text;
-        }
-
-        public string GetResourceEntryName(int resid)
-        {
-            string name = ResourceTable.GetName(resid);
-            if (name == null)
-                throw new NotFoundException("Unable to find resource ID #0x" + resid.ToString("x"));
-            return name;
-        }
-
-        public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics();
-
         public class NotFoundException : Exception
         {
             public NotFoundException(string message) : base(message)
             {
             }
         }
-    }
-
-    public class DisplayMetrics : Java.Lang.Object
-    {
-        public float Density { get; } = 2f;
-
-        public int WidthPixels { get; } = 1080;
-
-        public int HeightPixels { get; } = 1920;
     }
 }

@@ -1,20 +1,14 @@
 // Stand-in for Android.Content.Context (Mono.Android): the app's package, resources,
 // preferences and screen starts, all answered by the phone stand-in.
-using System;
 using Android.App;
 using Android.Content.PM;
 using Android.Content.Res;
-using Android.Runtime;
 
 namespace Android.Content
 {
     public abstract partial class Context : Java.Lang.Object
     {
         protected Context()
-        {
-        }
-
-        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
@@ -33,22 +27,10 @@ namespace Android.Content
             Phone.StartActivity(this, intent, -1);
         }
 
-        public void StartActivity(Type type)
-        {
-            StartActivity(new Intent(this, type));
-        }
-
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
         {
             return SharedPreferences.Get(name);
         }
-
-        public string GetString(int resId)
-        {
-            return Resources.GetString(resId);
-        }
-
-        public Java.IO.File FilesDir => new Java.IO.File(System.IO.Path.Combine(Phone.DataDir, "files"));
     }
 
     /// <summary>

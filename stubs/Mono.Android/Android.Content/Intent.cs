@@ -7,10 +7,6 @@ namespace Android.Content
 {
     public class Intent : Java.Lang.Object
     {
-        public Intent()
-        {
-        }
-
         public Intent(string action)
         {
             Action = action;
@@ -19,16 +15,6 @@ namespace Android.Content
         public Intent(Context packageContext, Type type)
         {
             ComponentType = type;
-        }
-
-        public Intent(Intent other)
-        {
-            Action = other.Action;
-            ComponentType = other.ComponentType;
-            Package = other.Package;
-            Flags = other.Flags;
-            Data = other.Data;
-            Extras = other.Extras == null ? null : new Bundle(other.Extras);
         }
 
         /// <summary>
@@ -42,25 +28,11 @@ namespace Android.Content
 
         public ActivityFlags Flags { get; private set; }
 
-        public Android.Net.Uri Data { get; set; }
-
         public Bundle Extras { get; private set; }
-
-        public Intent SetClass(Context packageContext, Type type)
-        {
-            ComponentType = type;
-            return this;
-        }
 
         public Intent SetPackage(string packageName)
         {
             Package = packageName;
-            return this;
-        }
-
-        public Intent SetAction(string action)
-        {
-            Action = action;
             return this;
         }
 
@@ -74,11 +46,6 @@ namespace Android.Content
         {
             Flags = flags;
             return this;
-        }
-
-        public bool HasExtra(string name)
-        {
-            return Extras != null && Extras.ContainsKey(name);
         }
 
         private Intent Put(string name, object value)
@@ -101,21 +68,7 @@ namespace Android.Content
 
         public Intent PutExtra(string name, double value) { return Put(name, value); }
 
-        public Intent PutExtra(string name, float value) { return Put(name, value); }
-
-        public Intent PutExtra(string name, string[] value) { return Put(name, value); }
-
         public Intent PutExtra(string name, IParcelable value) { return Put(name, value); }
-
-        public Intent PutExtras(Bundle extras)
-        {
-            if (extras != null)
-            {
-                foreach (System.Collections.Generic.KeyValuePair<string, object> pair in extras.Pairs)
-                    Put(pair.Key, pair.Value);
-            }
-            return this;
-        }
 
         private T Get<T>(string name, T defaultValue)
         {
@@ -123,19 +76,7 @@ namespace Android.Content
             return value is T typed ? typed : defaultValue;
         }
 
-        public string GetStringExtra(string name) { return Get<string>(name, null); }
-
-        public int GetIntExtra(string name, int defaultValue) { return Get(name, defaultValue); }
-
         public long GetLongExtra(string name, long defaultValue) { return Get(name, defaultValue); }
-
-        public short GetShortExtra(string name, short defaultValue) { return Get(name, defaultValue); }
-
-        public bool GetBooleanExtra(string name, bool defaultValue) { return Get(name, defaultValue); }
-
-        public double GetDoubleExtra(string name, double defaultValue) { return Get(name, defaultValue); }
-
-        public string[] GetStringArrayExtra(string name) { return Get<string[]>(name, null); }
 
         public Java.Lang.Object GetParcelableExtra(string name) { return Get<object>(name, null) as Java.Lang.Object; }
     }
@@ -144,11 +85,7 @@ namespace Android.Content
     public enum ActivityFlags
     {
         GrantReadUriPermission = 0x1,
-        GrantWriteUriPermission = 0x2,
-        SingleTop = 0x20000000,
         NewTask = 0x10000000,
-        ClearTop = 0x4000000,
-        ClearTask = 0x8000,
         NoHistory = 0x40000000
     }
 
@@ -165,8 +102,6 @@ namespace Android.Net
     /// </summary>
     public abstract class Uri : Java.Lang.Object, Android.OS.IParcelable
     {
-        public abstract string Path { get; }
-
         public static Uri Parse(string uriString)
         {
             return new StringUri(uriString);
@@ -195,17 +130,5 @@ namespace Android.Net
         }
 
         internal override string Text => text;
-
-        public override string Path
-        {
-            get
-            {
-                int scheme = text.IndexOf("://", StringComparison.Ordinal);
-                if (scheme < 0)
-                    return text;
-                int slash = text.IndexOf('/', scheme + 3);
-                return slash < 0 ? "/" : text.Substring(slash);
-            }
-        }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for Android's shared preferences (Mono.Android): one XML file per name under the
-// phone's data folder (shared_prefs/<name>.xml), written on Commit or Apply.
+// phone's data folder (shared_prefs/<name>.xml), written on Commit.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -10,17 +10,7 @@ namespace Android.Content
 {
     public interface ISharedPreferences
     {
-        IDictionary<string, object> All { get; }
-
-        bool Contains(string key);
-
         string GetString(string key, string defValue);
-
-        bool GetBoolean(string key, bool defValue);
-
-        int GetInt(string key, int defValue);
-
-        long GetLong(string key, long defValue);
 
         ISharedPreferencesEditor Edit();
     }
@@ -29,19 +19,9 @@ namespace Android.Content
     {
         ISharedPreferencesEditor PutString(string key, string value);
 
-        ISharedPreferencesEditor PutBoolean(string key, bool value);
-
-        ISharedPreferencesEditor PutInt(string key, int value);
-
-        ISharedPreferencesEditor PutLong(string key, long value);
-
         ISharedPreferencesEditor Remove(string key);
 
-        ISharedPreferencesEditor Clear();
-
         bool Commit();
-
-        void Apply();
     }
 
     internal sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
@@ -86,13 +66,6 @@ namespace Android.Content
                 open.Clear();
         }
 
-        public IDictionary<string, object> All => new Dictionary<string, object>(values);
-
-        public bool Contains(string key)
-        {
-            return values.ContainsKey(key);
-        }
-
         private T Read<T>(string key, T defValue)
         {
             object value;
@@ -100,12 +73,6 @@ namespace Android.Content
         }
 
         public string GetString(string key, string defValue) { return Read(key, defValue); }
-
-        public bool GetBoolean(string key, bool defValue) { return Read(key, defValue); }
-
-        public int GetInt(string key, int defValue) { return Read(key, defValue); }
-
-        public long GetLong(string key, long defValue) { return Read(key, defValue); }
 
         public ISharedPreferencesEditor Edit()
         {
@@ -151,12 +118,6 @@ namespace Android.Content
                 return this;
             }
 
-            public ISharedPreferencesEditor PutBoolean(string key, bool value) { changes[key] = value; return this; }
-
-            public ISharedPreferencesEditor PutInt(string key, int value) { changes[key] = value; return this; }
-
-            public ISharedPreferencesEditor PutLong(string key, long value) { changes[key] = value; return this; }
-
             public ISharedPreferencesEditor Remove(string key)
             {
                 changes.Remove(key);
@@ -164,21 +125,10 @@ namespace Android.Content
                 return this;
             }
 
-            public ISharedPreferencesEditor Clear()
-            {
-                clear = true;
-                return this;
-            }
-
             public bool Commit()
             {
                 owner.Write(changes, removed, clear);
                 return true;
-            }
-
-            public void Apply()
-            {
-                Commit();
             }
         }
     }

@@ -9,10 +9,6 @@ namespace Android.Graphics
 {
     public sealed partial class Bitmap : Java.Lang.Object
     {
-        internal Bitmap()
-        {
-        }
-
         internal Bitmap(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

@@ -40,11 +40,6 @@ namespace Android.Graphics
             return new Color((byte)red, (byte)green, (byte)blue);
         }
 
-        public static Color Argb(int alpha, int red, int green, int blue)
-        {
-            return new Color((byte)red, (byte)green, (byte)blue, (byte)alpha);
-        }
-
         /// <summary>
         /// "#RRGGBB" or "#AARRGGBB"; anything else throws, as on Android.
         /// </summary>
@@ -59,23 +54,6 @@ namespace Android.Graphics
         }
 
         public static Color Transparent => new Color(0);
-
-        public static Color White => new Color(unchecked((int)0xffffffff));
-
-        public static Color Black => new Color(unchecked((int)0xff000000));
-
-        public static Color Red => new Color(unchecked((int)0xffff0000));
-
-        public static Color Green => new Color(unchecked((int)0xff00ff00));
-
-        public static Color Blue => new Color(unchecked((int)0xff0000ff));
-
-        public static Color Gray => new Color(unchecked((int)0xff888888));
-
-        public static implicit operator int(Color color)
-        {
-            return color.ToArgb();
-        }
 
         public override string ToString()
         {

@@ -19,12 +19,6 @@ namespace Android.Support.V4.App
 
         public Context Context => Activity;
 
-        public Bundle Arguments { get; set; }
-
-        public bool IsAdded => Activity != null;
-
-        public FragmentManager FragmentManager => Activity?.SupportFragmentManager;
-
         internal int ContainerId { get; private set; }
 
         public virtual void OnAttach(Context context)
@@ -133,16 +127,9 @@ namespace Android.Support.V4.App
             this.activity = activity;
         }
 
-        public IList<Fragment> Fragments => fragments.ToList();
-
         public FragmentTransaction BeginTransaction()
         {
             return new FragmentTransaction(this);
-        }
-
-        public Fragment FindFragmentById(int id)
-        {
-            return fragments.LastOrDefault(f => f.ContainerId == id);
         }
 
         internal void Apply(List<Action<FragmentManager>> operations)
@@ -181,26 +168,9 @@ namespace Android.Support.V4.App
             this.manager = manager;
         }
 
-        public FragmentTransaction Add(int containerViewId, Fragment fragment)
-        {
-            operations.Add(m => m.AddFragment(containerViewId, fragment));
-            return this;
-        }
-
         public FragmentTransaction Replace(int containerViewId, Fragment fragment)
         {
             operations.Add(m => m.ReplaceFragment(containerViewId, fragment));
-            return this;
-        }
-
-        public FragmentTransaction Remove(Fragment fragment)
-        {
-            operations.Add(m => m.RemoveFragment(fragment));
-            return this;
-        }
-
-        public FragmentTransaction AddToBackStack(string name)
-        {
             return this;
         }
 
@@ -211,11 +181,6 @@ namespace Android.Support.V4.App
         {
             Phone.Loop.Post(_ => manager.Apply(operations), null);
             return 0;
-        }
-
-        public void CommitNow()
-        {
-            manager.Apply(operations);
         }
     }
 }

@@ -21,13 +21,4 @@ namespace Android.Text
 
         public int AfterCount { get; }
     }
-
-    [Flags]
-    public enum InputTypes
-    {
-        ClassText = 1,
-        ClassNumber = 2,
-        NumberFlagDecimal = 8192,
-        TextVariationPassword = 128
-    }
 }

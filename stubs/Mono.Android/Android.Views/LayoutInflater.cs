@@ -26,11 +26,6 @@ namespace Android.Views
             return new LayoutInflater(context);
         }
 
-        public View Inflate(int resource, ViewGroup root)
-        {
-            return Inflate(resource, root, root != null);
-        }
-
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
             XDocument document = ResourceTable.GetLayout(resource);
@@ -127,18 +122,6 @@ namespace Android.Views
             return element.Attributes().FirstOrDefault(a => !a.IsNamespaceDeclaration && a.Name.LocalName == name)?.Value;
         }
 
-        public int AttributeCount => attributes.Count;
-
-        public string GetAttributeName(int index)
-        {
-            return attributes[index].Name.LocalName;
-        }
-
-        public string GetAttributeValue(int index)
-        {
-            return attributes[index].Value;
-        }
-
         public string GetAttributeValue(string namespaceURI, string name)
         {
             XAttribute attribute = attributes.FirstOrDefault(a => a.Name.LocalName == name
@@ -150,13 +133,6 @@ namespace Android.Views
         {
             string value = GetAttributeValue(namespaceURI, attribute);
             return value == null ? defaultValue : value == "true";
-        }
-
-        public int GetAttributeIntValue(string namespaceURI, string attribute, int defaultValue)
-        {
-            string value = GetAttributeValue(namespaceURI, attribute);
-            int result;
-            return value != null && int.TryParse(value, out result) ? result : defaultValue;
         }
     }
 }

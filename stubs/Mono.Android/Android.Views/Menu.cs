@@ -1,4 +1,4 @@
-// Stand-in for Android's options menu (Mono.Android): IMenu, IMenuItem and the string Add
+// Stand-in for Android's options menu (Mono.Android): IMenu, IMenuItem and the Add
 // extension. The phone stand-in lists the items and selects one by title or id.
 using System.Collections.Generic;
 using System.Linq;
@@ -8,12 +8,6 @@ namespace Android.Views
     public interface IMenu
     {
         int Size();
-
-        IMenuItem GetItem(int index);
-
-        IMenuItem FindItem(int id);
-
-        void Clear();
     }
 
     public interface IMenuItem
@@ -30,12 +24,6 @@ namespace Android.Views
 
         IMenuItem SetChecked(bool @checked);
 
-        IMenuItem SetCheckable(bool checkable);
-
-        IMenuItem SetVisible(bool visible);
-
-        IMenuItem SetIcon(int iconRes);
-
         void SetShowAsAction(ShowAsAction actionEnum);
     }
 
@@ -45,19 +33,11 @@ namespace Android.Views
         {
             return ((OptionsMenu)menu).AddItem(groupId, itemId, order, title);
         }
-
-        public static IMenuItem Add(this IMenu menu, string title)
-        {
-            return ((OptionsMenu)menu).AddItem(0, 0, 0, title);
-        }
     }
 
     public enum ShowAsAction
     {
-        Never = 0,
-        IfRoom = 1,
-        Always = 2,
-        WithText = 4
+        Always = 2
     }
 
     internal sealed class OptionsMenu : Java.Lang.Object, IMenu
@@ -76,21 +56,6 @@ namespace Android.Views
         public int Size()
         {
             return items.Count;
-        }
-
-        public IMenuItem GetItem(int index)
-        {
-            return Items[index];
-        }
-
-        public IMenuItem FindItem(int id)
-        {
-            return items.FirstOrDefault(i => i.ItemId == id);
-        }
-
-        public void Clear()
-        {
-            items.Clear();
         }
     }
 
@@ -122,23 +87,6 @@ namespace Android.Views
         public IMenuItem SetChecked(bool @checked)
         {
             IsChecked = @checked;
-            return this;
-        }
-
-        public IMenuItem SetCheckable(bool checkable)
-        {
-            IsCheckable = checkable;
-            return this;
-        }
-
-        public IMenuItem SetVisible(bool visible)
-        {
-            IsVisible = visible;
-            return this;
-        }
-
-        public IMenuItem SetIcon(int iconRes)
-        {
             return this;
         }
 

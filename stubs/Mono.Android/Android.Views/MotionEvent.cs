@@ -9,9 +9,7 @@ namespace Android.Views
     public enum MotionEventActions
     {
         Down = 0,
-        Up = 1,
-        Move = 2,
-        Cancel = 3
+        Up = 1
     }
 
     public sealed class MotionEvent : Java.Lang.Object
@@ -25,16 +23,6 @@ namespace Android.Views
         public long DownTime { get; private set; }
 
         public long EventTime { get; private set; }
-
-        public float GetX()
-        {
-            return 0;
-        }
-
-        public float GetY()
-        {
-            return 0;
-        }
 
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
         {
@@ -56,10 +44,6 @@ namespace Android.Views
         public GestureDetector(Context context, IOnGestureListener listener)
         {
             this.listener = listener;
-        }
-
-        public GestureDetector(IOnGestureListener listener) : this(null, listener)
-        {
         }
 
         public bool OnTouchEvent(MotionEvent e)
@@ -91,13 +75,7 @@ namespace Android.Views
         {
             bool OnDown(MotionEvent e);
 
-            bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY);
-
             void OnLongPress(MotionEvent e);
-
-            bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
-
-            void OnShowPress(MotionEvent e);
 
             bool OnSingleTapUp(MotionEvent e);
         }
@@ -105,8 +83,6 @@ namespace Android.Views
         public interface IOnDoubleTapListener
         {
             bool OnDoubleTap(MotionEvent e);
-
-            bool OnDoubleTapEvent(MotionEvent e);
 
             bool OnSingleTapConfirmed(MotionEvent e);
         }
@@ -118,21 +94,7 @@ namespace Android.Views
                 return false;
             }
 
-            public virtual bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY)
-            {
-                return false;
-            }
-
             public virtual void OnLongPress(MotionEvent e)
-            {
-            }
-
-            public virtual bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY)
-            {
-                return false;
-            }
-
-            public virtual void OnShowPress(MotionEvent e)
             {
             }
 
@@ -142,11 +104,6 @@ namespace Android.Views
             }
 
             public virtual bool OnDoubleTap(MotionEvent e)
-            {
-                return false;
-            }
-
-            public virtual bool OnDoubleTapEvent(MotionEvent e)
             {
                 return false;
             }

@@ -5,10 +5,7 @@ using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
-using Android.Content.Res;
-using Android.Graphics;
 using Android.Graphics.Drawables;
-using Android.Runtime;
 using Android.Util;
 
 namespace Android.Views
@@ -39,10 +36,6 @@ namespace Android.Views
             Enabled = attrs.GetAttributeValue(null, "enabled") != "false";
         }
 
-        protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         internal static int ParseId(string text)
         {
             if (text.StartsWith("@+id/"))
@@ -56,19 +49,13 @@ namespace Android.Views
 
         public Context Context { get; }
 
-        public Resources Resources => Context?.Resources;
-
         public int Id { get; set; }
-
-        public Java.Lang.Object Tag { get; set; }
 
         public bool Enabled { get; set; }
 
         public bool Clickable { get; set; }
 
         public bool Focusable { get; set; }
-
-        public bool IsFocused => Phone.FocusedView == this;
 
         public virtual ViewStates Visibility
         {
@@ -101,8 +88,6 @@ namespace Android.Views
         internal bool HasClickHandler => Click != null;
 
         internal bool HasTouchHandler => Touch != null;
-
-        public bool HasOnClickListeners => Click != null;
 
         public virtual bool PerformClick()
         {
@@ -160,15 +145,6 @@ namespace Android.Views
             return true;
         }
 
-        public void ClearFocus()
-        {
-            if (Phone.FocusedView == this)
-            {
-                Phone.FocusedView = null;
-                FocusChange?.Invoke(this, new FocusChangeEventArgs(true, false));
-            }
-        }
-
         public T FindViewById<T>(int id) where T : View
         {
             return FindViewTraversal(id) as T;
@@ -184,33 +160,6 @@ namespace Android.Views
             return id != 0 && Id == id ? this : null;
         }
 
-        public View RootView
-        {
-            get
-            {
-                View view = this;
-                while (view.Parent is View parent)
-                    view = parent;
-                return view;
-            }
-        }
-
-        public void SetBackgroundColor(Color color)
-        {
-            Background = new ColorDrawable(color);
-        }
-
-        public void SetBackgroundResource(int resid)
-        {
-            Background = new Drawable() { ResourceName = ResourceTable.GetName(resid) };
-        }
-
-        public virtual void SetPadding(int left, int top, int right, int bottom)
-        {
-        }
-
-        public ViewGroup.LayoutParams LayoutParameters { get; set; }
-
         protected virtual void OnFinishInflate()
         {
         }
@@ -218,20 +167,6 @@ namespace Android.Views
         internal void OnFinishInflateInternal()
         {
             OnFinishInflate();
-        }
-
-        public void Invalidate()
-        {
-        }
-
-        public void RequestLayout()
-        {
-        }
-
-        public bool Post(Action action)
-        {
-            Phone.Loop.Post(_ => action(), null);
-            return true;
         }
 
         /// <summary>

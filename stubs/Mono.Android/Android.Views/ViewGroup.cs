@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 
 namespace Android.Views
@@ -20,20 +19,11 @@ namespace Android.Views
         {
         }
 
-        protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public int ChildCount => children.Count;
 
         public View GetChildAt(int index)
         {
             return index >= 0 && index < children.Count ? children[index] : null;
-        }
-
-        public int IndexOfChild(View child)
-        {
-            return children.IndexOf(child);
         }
 
         public virtual void AddView(View child)
@@ -50,12 +40,6 @@ namespace Android.Views
             else
                 children.Insert(index, child);
             child.Parent = this;
-        }
-
-        public virtual void AddView(View child, LayoutParams layoutParams)
-        {
-            child.LayoutParameters = layoutParams;
-            AddView(child, -1);
         }
 
         public virtual void RemoveView(View view)
@@ -106,22 +90,6 @@ namespace Android.Views
                 lines.Add(new string(' ', depth * 2) + (IdName ?? "-") + " " + GetType().Name + (self == null ? "" : " " + self));
             foreach (View child in children.ToList())
                 child.Describe(lines, named ? depth + 1 : depth);
-        }
-
-        public class LayoutParams : Java.Lang.Object
-        {
-            public const int MatchParent = -1;
-            public const int WrapContent = -2;
-
-            public LayoutParams(int width, int height)
-            {
-                Width = width;
-                Height = height;
-            }
-
-            public int Width { get; set; }
-
-            public int Height { get; set; }
         }
     }
 }

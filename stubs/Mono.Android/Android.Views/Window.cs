@@ -22,10 +22,6 @@ namespace Android.Views
         {
             SoftInputMode = mode;
         }
-
-        public void SetLayout(int width, int height)
-        {
-        }
     }
 
     public enum WindowFeatures
@@ -36,9 +32,6 @@ namespace Android.Views
     [System.Flags]
     public enum SoftInput
     {
-        StateUnspecified = 0,
-        StateHidden = 2,
-        StateAlwaysHidden = 3,
-        AdjustResize = 16
+        StateHidden = 2
     }
 }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.Content;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 
@@ -39,10 +38,6 @@ namespace Android.Widget
         {
         }
 
-        protected BaseAdapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public abstract int Count { get; }
 
         public abstract Java.Lang.Object GetItem(int position);
@@ -55,8 +50,6 @@ namespace Android.Widget
         {
             return GetView(position, convertView, parent);
         }
-
-        public virtual bool IsEmpty => Count == 0;
 
         public virtual void NotifyDataSetChanged()
         {
@@ -109,10 +102,6 @@ namespace Android.Widget
         private int dropDownResource;
         private readonly List<T> objects;
 
-        public ArrayAdapter(Context context, int textViewResourceId) : this(context, textViewResourceId, new List<T>())
-        {
-        }
-
         public ArrayAdapter(Context context, int textViewResourceId, IList<T> objects)
         {
             this.context = context;
@@ -137,23 +126,6 @@ namespace Android.Widget
         public int GetPosition(T item)
         {
             return objects.IndexOf(item);
-        }
-
-        public void Add(T item)
-        {
-            objects.Add(item);
-            NotifyDataSetChanged();
-        }
-
-        public void Clear()
-        {
-            objects.Clear();
-            NotifyDataSetChanged();
-        }
-
-        public void SetDropDownViewResource(int resource)
-        {
-            dropDownResource = resource;
         }
 
         public override View GetView(int position, View convertView, ViewGroup parent)
@@ -183,10 +155,6 @@ namespace Android.Widget
         private bool stale;
         private bool layoutRequested;
 
-        protected AdapterView(Context context) : base(context)
-        {
-        }
-
         protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -212,11 +180,6 @@ namespace Android.Widget
                 int position = SelectedItemPosition;
                 return position >= 0 && position < Count ? RawAdapter.GetItem(position) : null;
             }
-        }
-
-        public Java.Lang.Object GetItemAtPosition(int position)
-        {
-            return RawAdapter?.GetItem(position);
         }
 
         public bool PerformItemClick(View view, int position, long id)
@@ -398,10 +361,6 @@ namespace Android.Widget
     {
         private T adapter;
 
-        protected AdapterView(Context context) : base(context)
-        {
-        }
-
         protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -427,10 +386,6 @@ namespace Android.Widget
 
     public abstract class AbsListView : AdapterView<IListAdapter>
     {
-        protected AbsListView(Context context) : base(context)
-        {
-        }
-
         protected AbsListView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -438,10 +393,6 @@ namespace Android.Widget
 
     public class ListView : AbsListView
     {
-        public ListView(Context context) : base(context)
-        {
-        }
-
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -449,23 +400,13 @@ namespace Android.Widget
 
     public class GridView : AbsListView
     {
-        public GridView(Context context) : base(context)
-        {
-        }
-
         public GridView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
-
-        public int NumColumns { get; set; }
     }
 
     public abstract class AbsSpinner : AdapterView<ISpinnerAdapter>
     {
-        protected AbsSpinner(Context context) : base(context)
-        {
-        }
-
         protected AbsSpinner(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -510,10 +451,6 @@ namespace Android.Widget
 
     public class Spinner : AbsSpinner
     {
-        public Spinner(Context context) : base(context)
-        {
-        }
-
         public Spinner(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }

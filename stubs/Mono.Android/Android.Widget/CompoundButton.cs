@@ -13,10 +13,6 @@ namespace Android.Widget
     {
         private bool isChecked;
 
-        protected CompoundButton(Context context) : base(context)
-        {
-        }
-
         protected CompoundButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             if (attrs != null)
@@ -72,10 +68,6 @@ namespace Android.Widget
 
     public class CheckBox : CompoundButton
     {
-        public CheckBox(Context context) : base(context)
-        {
-        }
-
         public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -83,10 +75,6 @@ namespace Android.Widget
 
     public class RadioButton : CompoundButton
     {
-        public RadioButton(Context context) : base(context)
-        {
-        }
-
         public RadioButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -106,31 +94,11 @@ namespace Android.Widget
 
     public class RadioGroup : LinearLayout
     {
-        public RadioGroup(Context context) : base(context)
-        {
-        }
-
         public RadioGroup(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
 
-        public int CheckedRadioButtonId
-        {
-            get
-            {
-                RadioButton button = Buttons().FirstOrDefault(b => b.Checked);
-                return button == null ? -1 : button.Id;
-            }
-        }
-
         public event EventHandler<CheckedChangeEventArgs> CheckedChange;
-
-        public void Check(int id)
-        {
-            RadioButton button = Buttons().FirstOrDefault(b => b.Id == id);
-            if (button != null)
-                button.Checked = true;
-        }
 
         internal void OnChildChecked(RadioButton button)
         {

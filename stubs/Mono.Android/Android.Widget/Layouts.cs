@@ -1,11 +1,8 @@
 // Stand-in for Android's layout containers and simple widgets (Mono.Android): LinearLayout,
-// RelativeLayout, FrameLayout, ScrollView, ImageView, ImageButton, ProgressBar, Toast.
-using System;
+// RelativeLayout, FrameLayout, ScrollView, ImageView, ImageButton, Toast.
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.Graphics.Drawables;
-using Android.Runtime;
 using Android.Util;
 using Android.Views;
 
@@ -23,25 +20,7 @@ namespace Android.Widget
                 Orientation = Orientation.Vertical;
         }
 
-        protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public Orientation Orientation { get; set; }
-
-        public new class LayoutParams : ViewGroup.LayoutParams
-        {
-            public LayoutParams(int width, int height) : base(width, height)
-            {
-            }
-
-            public LayoutParams(int width, int height, float weight) : base(width, height)
-            {
-                Weight = weight;
-            }
-
-            public float Weight { get; set; }
-        }
     }
 
     public enum Orientation
@@ -52,10 +31,6 @@ namespace Android.Widget
 
     public class RelativeLayout : ViewGroup
     {
-        public RelativeLayout(Context context) : base(context)
-        {
-        }
-
         public RelativeLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -70,30 +45,11 @@ namespace Android.Widget
         public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
-
-        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
     }
 
     public class ScrollView : FrameLayout
     {
-        public ScrollView(Context context) : base(context)
-        {
-        }
-
         public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-    }
-
-    public class HorizontalScrollView : FrameLayout
-    {
-        public HorizontalScrollView(Context context) : base(context)
-        {
-        }
-
-        public HorizontalScrollView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
     }
@@ -101,10 +57,6 @@ namespace Android.Widget
     public class ImageView : View
     {
         private string shown;
-
-        public ImageView(Context context) : base(context)
-        {
-        }
 
         public ImageView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
@@ -118,8 +70,6 @@ namespace Android.Widget
         /// </summary>
         public Bitmap ShownBitmap { get; private set; }
 
-        public Drawable Drawable { get; private set; }
-
         public void SetImageResource(int resId)
         {
             ShownBitmap = null;
@@ -132,58 +82,17 @@ namespace Android.Widget
             shown = bitmap == null ? null : "bitmap";
         }
 
-        public void SetImageDrawable(Drawable drawable)
-        {
-            ShownBitmap = null;
-            Drawable = drawable;
-            shown = drawable == null ? null : drawable.ResourceName ?? "drawable";
-        }
-
-        public void SetScaleType(ScaleType scaleType)
-        {
-        }
-
         internal override string DescribeSelf()
         {
             return shown == null ? null : "[" + shown + "]";
-        }
-
-        public enum ScaleType
-        {
-            Center,
-            CenterCrop,
-            CenterInside,
-            FitCenter,
-            FitXy
         }
     }
 
     public class ImageButton : ImageView
     {
-        public ImageButton(Context context) : base(context)
-        {
-        }
-
         public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
-    }
-
-    public class ProgressBar : View
-    {
-        public ProgressBar(Context context) : base(context)
-        {
-        }
-
-        public ProgressBar(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
-        public int Progress { get; set; }
-
-        public int Max { get; set; } = 100;
-
-        public bool Indeterminate { get; set; }
     }
 
     public enum ToastLength
@@ -220,7 +129,6 @@ namespace Android.Graphics.Drawables
 {
     public class Drawable : Java.Lang.Object
     {
-        internal string ResourceName { get; set; }
     }
 
     public class ColorDrawable : Drawable
@@ -231,21 +139,6 @@ namespace Android.Graphics.Drawables
         }
 
         public Color Color { get; }
-    }
-
-    public class GradientDrawable : Drawable
-    {
-        public void SetColor(int argb)
-        {
-        }
-
-        public void SetCornerRadius(float radius)
-        {
-        }
-
-        public void SetStroke(int width, Color color)
-        {
-        }
     }
 }
 

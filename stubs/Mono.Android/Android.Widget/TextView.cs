@@ -5,8 +5,6 @@ using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
-using Android.Graphics;
-using Android.Runtime;
 using Android.Text;
 using Android.Util;
 using Android.Views;
@@ -30,10 +28,6 @@ namespace Android.Widget
             Hint = ResourceTable.ResolveText(attrs.GetAttributeValue(null, "hint"));
         }
 
-        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
         public virtual string Text
         {
             get { return text; }
@@ -48,32 +42,9 @@ namespace Android.Widget
 
         public string Hint { get; set; }
 
-        public InputTypes InputType { get; set; }
-
-        public Color CurrentTextColor { get; private set; }
-
-        public float TextSize { get; set; }
-
-        public GravityFlags Gravity { get; set; }
-
         public event EventHandler<TextChangedEventArgs> TextChanged;
 
         public event EventHandler<EditorActionEventArgs> EditorAction;
-
-        public void SetText(string value)
-        {
-            Text = value;
-        }
-
-        public void SetTextColor(Color color)
-        {
-            CurrentTextColor = color;
-        }
-
-        public virtual void SetTextSize(ComplexUnitType unit, float size)
-        {
-            TextSize = size;
-        }
 
         /// <summary>
         /// What the keyboard's action key does: raises EditorAction.
@@ -116,14 +87,6 @@ namespace Android.Widget
         {
             Focusable = true;
         }
-
-        public void SetSelection(int index)
-        {
-        }
-
-        public void SelectAll()
-        {
-        }
     }
 
     public class Button : TextView
@@ -136,19 +99,6 @@ namespace Android.Widget
         {
         }
     }
-
-    [Flags]
-    public enum GravityFlags
-    {
-        NoGravity = 0,
-        Left = 3,
-        Right = 5,
-        Top = 48,
-        Bottom = 80,
-        CenterVertical = 16,
-        CenterHorizontal = 1,
-        Center = 17
-    }
 }
 
 namespace Android.Views
@@ -160,10 +110,4 @@ namespace Android.Views
 
 namespace Android.Util
 {
-    public enum ComplexUnitType
-    {
-        Px = 0,
-        Dip = 1,
-        Sp = 2
-    }
 }

@@ -13,7 +13,6 @@ namespace Android.App
     {
         private readonly object gate = new object();
         private readonly Queue<KeyValuePair<SendOrPostCallback, object>> queue = new Queue<KeyValuePair<SendOrPostCallback, object>>();
-        private readonly List<Tuple<long, SendOrPostCallback, object>> timers = new List<Tuple<long, SendOrPostCallback, object>>();
         private readonly Stopwatch clock = Stopwatch.StartNew();
         private int pendingOperations;
         private bool busy;
@@ -41,15 +40,6 @@ namespace Android.App
             lock (gate)
             {
                 queue.Enqueue(new KeyValuePair<SendOrPostCallback, object>(d, state));
-                Monitor.PulseAll(gate);
-            }
-        }
-
-        public void PostDelayed(SendOrPostCallback d, object state, long delayMillis)
-        {
-            lock (gate)
-            {
-                timers.Add(Tuple.Create(clock.ElapsedMilliseconds + delayMillis, d, state));
                 Monitor.PulseAll(gate);
             }
         }
@@ -98,15 +88,15 @@ namespace Android.App
         }
 
         /// <summary>
-        /// Waits until no work is queued or running, no async void method is still going and no
-        /// delayed work is pending; false when the timeout passes first.
+        /// Waits until no work is queued or running and no async void method is still going;
+        /// false when the timeout passes first.
         /// </summary>
         public bool WaitIdle(TimeSpan timeout)
         {
             long deadline = clock.ElapsedMilliseconds + (long)timeout.TotalMilliseconds;
             lock (gate)
             {
-                while (busy || queue.Count > 0 || timers.Count > 0 || Volatile.Read(ref pendingOperations) > 0)
+                while (busy || queue.Count > 0 || Volatile.Read(ref pendingOperations) > 0)
                 {
                     long left = deadline - clock.ElapsedMilliseconds;
                     if (left <= 0)
@@ -138,10 +128,9 @@ namespace Android.App
                     {
                         if (stopped)
                             return;
-                        MoveDueTimers();
                         if (queue.Count > 0)
                             break;
-                        Monitor.Wait(gate, timers.Count > 0 ? 10 : 100);
+                        Monitor.Wait(gate, 100);
                     }
                     item = queue.Dequeue();
                     busy = true;
@@ -161,20 +150,6 @@ namespace Android.App
                         busy = false;
                         Monitor.PulseAll(gate);
                     }
-                }
-            }
-        }
-
-        private void MoveDueTimers()
-        {
-            long now = clock.ElapsedMilliseconds;
-            for (int i = 0; i < timers.Count; i++)
-            {
-                if (timers[i].Item1 <= now)
-                {
-                    queue.Enqueue(new KeyValuePair<SendOrPostCallback, object>(timers[i].Item2, timers[i].Item3));
-                    timers.RemoveAt(i);
-                    i--;
                 }
             }
         }

@@ -31,19 +31,6 @@ namespace Java.IO
 
         public string AbsolutePath => System.IO.Path.GetFullPath(path);
 
-        public string Name => System.IO.Path.GetFileName(path);
-
-        public File ParentFile
-        {
-            get
-            {
-                string parent = System.IO.Path.GetDirectoryName(AbsolutePath);
-                return parent == null ? null : new File(parent);
-            }
-        }
-
-        public bool IsDirectory => System.IO.Directory.Exists(path);
-
         public bool Exists()
         {
             return System.IO.File.Exists(path) || System.IO.Directory.Exists(path);
@@ -55,26 +42,6 @@ namespace Java.IO
                 return false;
             System.IO.Directory.CreateDirectory(path);
             return true;
-        }
-
-        public bool Delete()
-        {
-            if (System.IO.File.Exists(path))
-            {
-                System.IO.File.Delete(path);
-                return true;
-            }
-            if (System.IO.Directory.Exists(path))
-            {
-                System.IO.Directory.Delete(path);
-                return true;
-            }
-            return false;
-        }
-
-        public long Length()
-        {
-            return System.IO.File.Exists(path) ? new System.IO.FileInfo(path).Length : 0;
         }
 
         public override string ToString()

@@ -1,9 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.App;
 using Android.Views;
+using Android.Widget;
 using AndroidHost;
 using AssetServer;
+using Microsoft.Data.Sqlite;
 
 namespace SolmeVikAssetMobile.Tests.App
 {
@@ -71,6 +75,48 @@ namespace SolmeVikAssetMobile.Tests.App
         public T View<T>(string idName) where T : View
         {
             return OnUi(() => Android.App.Phone.FindView(idName) as T);
+        }
+
+        /// <summary>
+        /// The names on the menu tiles of the grid gridId (the home menu's is "sgvMenu").
+        /// </summary>
+        public List<string> Tiles(string gridId = "sgvMenu")
+        {
+            return OnUi(() =>
+            {
+                GridView grid = (GridView)Android.App.Phone.FindView(gridId);
+                return Enumerable.Range(0, grid.Count)
+                    .Select(i => ((TextView)grid.GetRowView(i).FindViewById(SolmeVik.Droid.Core.ResourcesUtils.GetId("txtMenuName"))).Text)
+                    .ToList();
+            });
+        }
+
+        /// <summary>
+        /// Opens the menu tile with this name.
+        /// </summary>
+        public string OpenTile(string name)
+        {
+            int index = Tiles().IndexOf(name);
+            if (index < 0)
+                throw new InvalidOperationException("no tile '" + name + "'");
+            return Run("pick sgvMenu " + index);
+        }
+
+        /// <summary>
+        /// The first value a statement gives on the server's database, for a test's own checks;
+        /// args are its parameters @p0, @p1 ...
+        /// </summary>
+        public object Scalar(string sql, params object[] args)
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Server.DatabasePath))
+            {
+                connection.Open();
+                SqliteCommand command = connection.CreateCommand();
+                command.CommandText = sql;
+                for (int i = 0; i < args.Length; i++)
+                    command.Parameters.AddWithValue("@p" + i, args[i]);
+                return command.ExecuteScalar();
+            }
         }
 
         public T OnUi<T>(Func<T> func)

@@ -16,17 +16,6 @@ namespace SolmeVikAssetMobile.Tests.App
     /// </summary>
     public class StartTests
     {
-        private static List<string> Tiles(AppSession session, string gridId)
-        {
-            return session.OnUi(() =>
-            {
-                GridView grid = (GridView)Phone.FindView(gridId);
-                return Enumerable.Range(0, grid.Count)
-                    .Select(i => ((TextView)grid.GetRowView(i).FindViewById(SolmeVik.Droid.Core.ResourcesUtils.GetId("txtMenuName"))).Text)
-                    .ToList();
-            });
-        }
-
         [Fact]
         public void SplashOpensTheLoginFormWithTheVersion()
         {
@@ -58,7 +47,7 @@ namespace SolmeVikAssetMobile.Tests.App
             {
                 Assert.IsType<MainActivity>(session.Current);
                 Assert.Equal(new[] { "Үндсэн хөрөнгө", "Хөрөнгийн жагсаалт", "Хөрөнгийн нэгтгэл", "Тооллого", "Тооллогын жагсаалт", "Эзэмшил шилжүүлэлт", "Элэгдлийн жагсаалт", "Элэгдэл бодох", "Лавлах" },
-                    Tiles(session, "sgvMenu"));
+                    session.Tiles());
             }
         }
 
@@ -69,7 +58,7 @@ namespace SolmeVikAssetMobile.Tests.App
             {
                 session.Run("pick sgvMenu 8");
                 Assert.IsType<MenuFragmentActivity>(session.Current);
-                List<string> tiles = Tiles(session, "sgvMenu");
+                List<string> tiles = session.Tiles();
                 Assert.Equal("Дансны жагсаалт", tiles[0]);
                 session.Run("pick sgvMenu " + tiles.IndexOf("Жишээ 1"));
                 session.Run("tap btnTest");

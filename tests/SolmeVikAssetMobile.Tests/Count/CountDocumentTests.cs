@@ -4,7 +4,6 @@ using System.Linq;
 using Android.App;
 using Android.Views;
 using Android.Widget;
-using Microsoft.Data.Sqlite;
 using SolmeVik.AssetMobile;
 using SolmeVik.MAF.Common;
 using SolmeVikAssetMobile.Tests.App;
@@ -24,27 +23,10 @@ namespace SolmeVikAssetMobile.Tests.Count
         private static AppSession OpenTile(string tile)
         {
             AppSession session = AppSession.Start();
-            int index = session.OnUi(() =>
-            {
-                GridView grid = (GridView)Phone.FindView("sgvMenu");
-                return Enumerable.Range(0, grid.Count).First(i => grid.GetRowView(i).FindViewById<TextView>(SolmeVik.Droid.Core.ResourcesUtils.GetId("txtMenuName")).Text == tile);
-            });
-            session.Run("pick sgvMenu " + index);
+            session.OpenTile(tile);
             return session;
         }
 
-        private static object Scalar(AppSession session, string sql, params object[] args)
-        {
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + session.Server.DatabasePath))
-            {
-                connection.Open();
-                SqliteCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < args.Length; i++)
-                    command.Parameters.AddWithValue("@p" + i, args[i]);
-                return command.ExecuteScalar();
-            }
-        }
 
         private static int ListRows(AppSession session)
         {
@@ -57,8 +39,8 @@ namespace SolmeVikAssetMobile.Tests.Count
             using (AppSession session = AppSession.Start())
             {
                 // Two more lines counted: one short by one, one over by two.
-                Scalar(session, "UPDATE AssetCountLine SET IsCounted = 'Y', CountedQty = 0, ShortageQty = 1 WHERE DocumentPkId = 2 AND AssetPkId = @p0", 5);
-                Scalar(session, "UPDATE AssetCountLine SET IsCounted = 'Y', CountedQty = 3, OverflowQty = 2 WHERE DocumentPkId = 2 AND AssetPkId = @p0", 2);
+                session.Scalar("UPDATE AssetCountLine SET IsCounted = 'Y', CountedQty = 0, ShortageQty = 1 WHERE DocumentPkId = 2 AND AssetPkId = @p0", 5);
+                session.Scalar("UPDATE AssetCountLine SET IsCounted = 'Y', CountedQty = 3, OverflowQty = 2 WHERE DocumentPkId = 2 AND AssetPkId = @p0", 2);
                 session.Run("pick sgvMenu 3");
                 Assert.IsType<CountDocumentListActivity>(session.Current);
                 string screen = session.Screen();
@@ -141,9 +123,9 @@ namespace SolmeVikAssetMobile.Tests.Count
                 session.Run("pick lvCodeEditList 0");
                 Assert.Contains("toast: Амжилттай: Амжилттай хадгаллаа.", session.Run("tap btnSave"));
 
-                Assert.Equal("CNT-00002", Scalar(session, "SELECT DocumentNumber FROM AssetHeader WHERE DocumentPkId = @p0 AND DocumentType = 'AssetCount'", pkId));
-                Assert.Equal("CNT-00002", Scalar(session, "SELECT DocumentNumber FROM Document WHERE PkId = @p0", pkId));
-                Assert.Equal("2|2|4|4|" + Today, Scalar(session, "SELECT AssetLocationPkId || '|' || EmployeePkId || '|' || AssetAccountPkId || '|' || AssetGroupPkId || '|' || DocumentDate FROM AssetCountHeader WHERE PkId = @p0 AND DocumentPkId = @p0", pkId));
+                Assert.Equal("CNT-00002", session.Scalar("SELECT DocumentNumber FROM AssetHeader WHERE DocumentPkId = @p0 AND DocumentType = 'AssetCount'", pkId));
+                Assert.Equal("CNT-00002", session.Scalar("SELECT DocumentNumber FROM Document WHERE PkId = @p0", pkId));
+                Assert.Equal("2|2|4|4|" + Today, session.Scalar("SELECT AssetLocationPkId || '|' || EmployeePkId || '|' || AssetAccountPkId || '|' || AssetGroupPkId || '|' || DocumentDate FROM AssetCountHeader WHERE PkId = @p0 AND DocumentPkId = @p0", pkId));
                 Assert.Equal(EntryMode.Edit, ((CountDocumentActivity)session.Current).EntryMode);
 
                 session.Run("back");
@@ -191,12 +173,12 @@ namespace SolmeVikAssetMobile.Tests.Count
                 Assert.Contains("Тооллого устгахдаа итгэлтэй байна уу?", session.Screen());
                 session.Run("cancel");
                 Assert.Equal(1, ListRows(session));
-                Assert.Equal(6L, Scalar(session, "SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = 2"));
+                Assert.Equal(6L, session.Scalar("SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = 2"));
 
                 session.Run("tap listView 0 btn_delete");
                 Assert.Contains("toast: Амжилттай.: Баримт амжилттай устлаа.", session.Run("ok"));
                 Assert.Equal(0, ListRows(session));
-                Assert.Equal(0L, Scalar(session, "SELECT (SELECT COUNT(*) FROM Document WHERE PkId = 2) + (SELECT COUNT(*) FROM AssetHeader WHERE DocumentPkId = 2) + (SELECT COUNT(*) FROM AssetCountHeader WHERE DocumentPkId = 2) + (SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = 2)"));
+                Assert.Equal(0L, session.Scalar("SELECT (SELECT COUNT(*) FROM Document WHERE PkId = 2) + (SELECT COUNT(*) FROM AssetHeader WHERE DocumentPkId = 2) + (SELECT COUNT(*) FROM AssetCountHeader WHERE DocumentPkId = 2) + (SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = 2)"));
             }
         }
     }

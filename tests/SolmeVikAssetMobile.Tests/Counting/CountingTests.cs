@@ -2,7 +2,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Android.App;
 using Android.Preferences;
-using Microsoft.Data.Sqlite;
 using SolmeVik.AssetMobile;
 using SolmeVikAssetMobile.Tests.App;
 using Xunit;
@@ -27,16 +26,6 @@ namespace SolmeVikAssetMobile.Tests.Counting
             session.Run("tap listView 0 " + button);
         }
 
-        private static object Scalar(AppSession session, string sql)
-        {
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + session.Server.DatabasePath))
-            {
-                connection.Open();
-                SqliteCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                return command.ExecuteScalar();
-            }
-        }
 
         /// <summary>
         /// The first field of each row of a list on the screen, e.g. the barcodes of lvAll.
@@ -78,7 +67,7 @@ namespace SolmeVikAssetMobile.Tests.Counting
                 Pick(session, "cdeCountEmployee", 1);
                 Assert.Contains("toast: Амжилттай.: Амжилттай хадгаллаа.", session.Run("tap btnSave"));
                 Assert.Contains("txtAssetCode SmartTextView \"\"", session.Screen());
-                Assert.Equal("Y|3|2|2|0|9600000|6400000|0|Шалгасан|L02|Салбар 1|E002|Сараа", Scalar(session,
+                Assert.Equal("Y|3|2|2|0|9600000|6400000|0|Шалгасан|L02|Салбар 1|E002|Сараа", session.Scalar(
                     "SELECT IsCounted || '|' || CAST(CountedQty AS INTEGER) || '|' || CAST(DiffQty AS INTEGER) || '|' || CAST(OverflowQty AS INTEGER) || '|' || " +
                     "CAST(ShortageQty AS INTEGER) || '|' || CAST(CountedCost AS INTEGER) || '|' || CAST(OverflowCost AS INTEGER) || '|' || CAST(ShortageCost AS INTEGER) || '|' || " +
                     "Note || '|' || CountLocationId || '|' || CountLocationName || '|' || CountEmployeeId || '|' || CountEmployeeName FROM AssetCountLine WHERE DocumentPkId = 2 AND AssetId = '10000005'"));
@@ -102,8 +91,8 @@ namespace SolmeVikAssetMobile.Tests.Counting
             using (AppSession session = AppSession.Start())
             {
                 // 10000004 is an asset of branch 1: in a count of branch 1, not in this one of the head office.
-                Scalar(session, "INSERT INTO AssetCountHeader (PkId, DocumentPkId, DocumentDate, AssetLocationPkId) SELECT 9, 9, DocumentDate, 2 FROM AssetCountHeader WHERE PkId = 2");
-                Assert.Equal(1L, Scalar(session, "SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = 9 AND AssetId = '10000004'"));
+                session.Scalar("INSERT INTO AssetCountHeader (PkId, DocumentPkId, DocumentDate, AssetLocationPkId) SELECT 9, 9, DocumentDate, 2 FROM AssetCountHeader WHERE PkId = 2");
+                Assert.Equal(1L, session.Scalar("SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = 9 AND AssetId = '10000004'"));
                 OpenCount(session, "btn_count");
                 Assert.Contains("toast: Анхааруулга: 10000004 - кодтой хөрөнгө олдоогүй байна !", session.Run("type sbeSearch 10000004"));
                 Assert.Contains("toast: Анхааруулга: 99999999 - кодтой хөрөнгө олдоогүй байна !", session.Run("type sbeSearch 99999999"));
@@ -131,7 +120,7 @@ namespace SolmeVikAssetMobile.Tests.Counting
 
                 Assert.IsType<CountDocumentAssetLineActivity>(session.Current);
                 Assert.Equal("10000002,10000005,10000010", Rows(session, "lvAll"));
-                Assert.Equal("Y", Scalar(session, "SELECT IsCounted FROM AssetCountLine WHERE DocumentPkId = 2 AND AssetId = '10000007'"));
+                Assert.Equal("Y", session.Scalar("SELECT IsCounted FROM AssetCountLine WHERE DocumentPkId = 2 AND AssetId = '10000007'"));
             }
         }
 
@@ -193,7 +182,7 @@ namespace SolmeVikAssetMobile.Tests.Counting
             {
                 // The software of group 05 counted five times: groups by counted quantity, most first,
                 // are 05, 03, 04.
-                Scalar(session, "UPDATE AssetCountLine SET IsCounted = 'Y', CountedQty = 5 WHERE DocumentPkId = 2 AND AssetId = '10000010'");
+                session.Scalar("UPDATE AssetCountLine SET IsCounted = 'Y', CountedQty = 5 WHERE DocumentPkId = 2 AND AssetId = '10000010'");
                 OpenCount(session, "btn_viewassets");
                 session.Run("menu Бүлгээр харах тохиргоо");
                 session.Run("tap sfCbxShowAssetTypeTab");

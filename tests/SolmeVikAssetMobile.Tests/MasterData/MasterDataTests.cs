@@ -43,18 +43,9 @@ namespace SolmeVikAssetMobile.Tests.MasterData
         {
             session.Run("pick sgvMenu 8");
             Assert.IsType<SolmeVik.Droid.UI.MenuFragmentActivity>(session.Current);
-            OpenTile(session, tile);
+            session.OpenTile(tile);
         }
 
-        private static void OpenTile(AppSession session, string tile)
-        {
-            int index = session.OnUi(() =>
-            {
-                GridView grid = (GridView)Phone.FindView("sgvMenu");
-                return Enumerable.Range(0, grid.Count).First(i => Text(grid.GetRowView(i), "txtMenuName") == tile);
-            });
-            session.Run("pick sgvMenu " + index);
-        }
 
         [Fact]
         public void EachListOpensFromItsTileWithTheSeededRows()
@@ -62,21 +53,21 @@ namespace SolmeVikAssetMobile.Tests.MasterData
             using (AppSession session = AppSession.Start())
             {
                 session.Run("pick sgvMenu 8");
-                OpenTile(session, "Дансны жагсаалт");
+                session.OpenTile("Дансны жагсаалт");
                 Assert.IsType<AccountListActivity>(session.Current);
                 Assert.Equal(new[] { "1510", "1520", "1530", "1540", "1610", "1590", "7010", "7020", "1100" }, Rows(session).Select(r => r.Split(' ')[0]));
                 Assert.Contains("1530 Тавилга, эд хогшил", Rows(session));
                 session.Run("back");
-                OpenTile(session, "Хөрөнгийн бүлэг");
+                session.OpenTile("Хөрөнгийн бүлэг");
                 Assert.IsType<AssetGroupListActivity>(session.Current);
                 Assert.Equal(new[] { "01 Барилга", "02 Машин, тоног төхөөрөмж", "03 Тавилга", "04 Компьютер", "05 Программ хангамж" }, Rows(session));
                 Assert.Contains("gridControl GridControl (5 rows) Код", session.Screen());
                 session.Run("back");
-                OpenTile(session, "Байршлын жагсаалт");
+                session.OpenTile("Байршлын жагсаалт");
                 Assert.IsType<AssetLocationListActivity>(session.Current);
                 Assert.Equal(new[] { "L01 Төв оффис", "L02 Салбар 1", "L03 Агуулах" }, Rows(session));
                 session.Run("back");
-                OpenTile(session, "Эд хариуцагчийн жагсаалт");
+                session.OpenTile("Эд хариуцагчийн жагсаалт");
                 Assert.IsType<CustomerListActivity>(session.Current);
                 Assert.Equal(new[] { "E001 Бат", "E002 Сараа", "E003 Ганбаатар", "C001 Номин ХХК", "C002 Тэнгэр ХХК" }, Rows(session));
             }
@@ -110,7 +101,7 @@ namespace SolmeVikAssetMobile.Tests.MasterData
                 Assert.Contains("txtMobile SmartEditText \"77001100\"", screen);
                 session.Run("back");
                 session.Run("back");
-                OpenTile(session, "Хөрөнгийн бүлэг");
+                session.OpenTile("Хөрөнгийн бүлэг");
                 session.Run("pick gridControl 1");
                 Assert.IsType<AssetGroupActivity>(session.Current);
                 Assert.Contains("txtName SmartEditText \"Машин, тоног төхөөрөмж\"", session.Screen());
@@ -160,7 +151,7 @@ namespace SolmeVikAssetMobile.Tests.MasterData
                 session.Run("tap listView 1");
                 Assert.Equal("1520", Assert.IsType<SolmeVik.AssetMobile.Entity.Account>(Assert.Single(picked)).Id);
                 Assert.IsType<SolmeVik.Droid.UI.MenuFragmentActivity>(session.Current);
-                OpenTile(session, "Дансны жагсаалт");
+                session.OpenTile("Дансны жагсаалт");
                 session.Run("tap listView 1");
                 Assert.IsType<AccountActivity>(session.Current);
                 Assert.Single(picked);

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Linq;
 using Android.App;
 using Android.Widget;
-using Microsoft.Data.Sqlite;
 using SolmeVik.AssetMobile;
 using SolmeVik.AssetMobile.Entity;
 using SolmeVik.MAF.BusinessLogic;
@@ -24,28 +23,11 @@ namespace SolmeVikAssetMobile.Tests.Transfer
         private static AppSession OpenList()
         {
             AppSession session = AppSession.Start();
-            int index = session.OnUi(() =>
-            {
-                GridView grid = (GridView)Phone.FindView("sgvMenu");
-                return Enumerable.Range(0, grid.Count).First(i => grid.GetRowView(i).FindViewById<TextView>(SolmeVik.Droid.Core.ResourcesUtils.GetId("txtMenuName")).Text == "Эзэмшил шилжүүлэлт");
-            });
-            session.Run("pick sgvMenu " + index);
+            session.OpenTile("Эзэмшил шилжүүлэлт");
             Assert.IsType<TransferDocumentListActivity>(session.Current);
             return session;
         }
 
-        private static object Scalar(AppSession session, string sql, params object[] args)
-        {
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + session.Server.DatabasePath))
-            {
-                connection.Open();
-                SqliteCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < args.Length; i++)
-                    command.Parameters.AddWithValue("@p" + i, args[i]);
-                return command.ExecuteScalar();
-            }
-        }
 
         private static int ListRows(AppSession session)
         {
@@ -96,7 +78,7 @@ namespace SolmeVikAssetMobile.Tests.Transfer
             using (AppSession session = OpenList())
             {
                 // A transfer of another system in the same range stays out.
-                Scalar(session, "INSERT INTO Document (PkId, DocumentDate, DocumentType, DocumentNumber, SystemPkId) VALUES (90, @p0, 'AssetTransfer', 'TRF-00090', 2)", DateTime.Today.ToString("yyyy/MM/01", CultureInfo.InvariantCulture));
+                session.Scalar("INSERT INTO Document (PkId, DocumentDate, DocumentType, DocumentNumber, SystemPkId) VALUES (90, @p0, 'AssetTransfer', 'TRF-00090', 2)", DateTime.Today.ToString("yyyy/MM/01", CultureInfo.InvariantCulture));
                 session.Run("tap btnsearch");
                 Assert.Equal(1, ListRows(session));
                 Assert.Contains("[0] txt_documentdate \"" + DateTime.Today.ToString("yyyy/MM/01", CultureInfo.InvariantCulture) + "\" | txt_documentnumber \"TRF-00001\" | txt_documentdesc \"Принтер салбарт шилжүүлэв\"", session.Screen());
@@ -133,9 +115,9 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 Assert.Contains("toast: Амжилттай: Амжилттай хадгаллаа.", session.Run("tap btnSave"));
 
                 // The software (intangible) takes its cost from its lines: 12,000,000, not its quantity.
-                Assert.Equal("10000001 1>2 1>3 450000.0;10000010 1>3 1>2 12000000.0", Scalar(session, "SELECT group_concat(AssetId || ' ' || FromLocationPkId || '>' || ToLocationPkId || ' ' || FromEmployeePkId || '>' || ToEmployeePkId || ' ' || CurrentCost, ';') FROM (SELECT * FROM AssetTransfer WHERE DocumentPkId = @p0 ORDER BY PkId)", pkId));
-                Assert.Equal("1 N 1/1 450000.0;1 Y 2/3 450000.0;10 N 1/1 12000000.0;10 Y 3/2 12000000.0", Scalar(session, "SELECT group_concat(AssetPkId || ' ' || IsDebit || ' ' || AssetLocationPkId || '/' || EmployeePkId || ' ' || (DebitAmt + CreditAmt), ';') FROM (SELECT * FROM AssetLine WHERE DocumentPkId = @p0 AND DocumentType = 'AssetTransfer' ORDER BY PkId)", pkId));
-                Assert.Equal("TRF-00002", Scalar(session, "SELECT DocumentNumber FROM AssetHeader WHERE DocumentPkId = @p0", pkId));
+                Assert.Equal("10000001 1>2 1>3 450000.0;10000010 1>3 1>2 12000000.0", session.Scalar("SELECT group_concat(AssetId || ' ' || FromLocationPkId || '>' || ToLocationPkId || ' ' || FromEmployeePkId || '>' || ToEmployeePkId || ' ' || CurrentCost, ';') FROM (SELECT * FROM AssetTransfer WHERE DocumentPkId = @p0 ORDER BY PkId)", pkId));
+                Assert.Equal("1 N 1/1 450000.0;1 Y 2/3 450000.0;10 N 1/1 12000000.0;10 Y 3/2 12000000.0", session.Scalar("SELECT group_concat(AssetPkId || ' ' || IsDebit || ' ' || AssetLocationPkId || '/' || EmployeePkId || ' ' || (DebitAmt + CreditAmt), ';') FROM (SELECT * FROM AssetLine WHERE DocumentPkId = @p0 AND DocumentType = 'AssetTransfer' ORDER BY PkId)", pkId));
+                Assert.Equal("TRF-00002", session.Scalar("SELECT DocumentNumber FROM AssetHeader WHERE DocumentPkId = @p0", pkId));
                 Assert.Equal("L02/E003", Place("10000001"));
                 Assert.Equal("L03/E002", Place("10000010"));
 
@@ -155,7 +137,7 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 string screen = session.Screen();
                 Assert.Contains("== dialog \"Шилжих байршил, эзэмшигч сонгогдоогүй байна!\"", screen);
                 Assert.Contains("Баар код - 10000001", screen);
-                Assert.Equal(1L, Scalar(session, "SELECT COUNT(*) FROM Document WHERE DocumentType = 'AssetTransfer'"));
+                Assert.Equal(1L, session.Scalar("SELECT COUNT(*) FROM Document WHERE DocumentType = 'AssetTransfer'"));
             }
         }
 
@@ -171,7 +153,7 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 string screen = session.Screen();
                 Assert.Contains("== dialog \"Хөрөнгийн баар код давхардаж байна!\"", screen);
                 Assert.Contains("Шилжүүлэх байршил, эд хариуцагч хүлээн авах байршил, эд хариуцагч ижил байх боломжгүй !", screen);
-                Assert.Equal(1L, Scalar(session, "SELECT COUNT(*) FROM Document WHERE DocumentType = 'AssetTransfer'"));
+                Assert.Equal(1L, session.Scalar("SELECT COUNT(*) FROM Document WHERE DocumentType = 'AssetTransfer'"));
             }
         }
 
@@ -211,8 +193,8 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 Choose(session, 0, 2, 0);
                 Assert.Contains("toast: Амжилттай: Амжилттай хадгаллаа.", session.Run("tap btnSave"));
 
-                Assert.Equal("10000008", Scalar(session, "SELECT group_concat(AssetId) FROM AssetTransfer WHERE DocumentPkId = 3"));
-                Assert.Equal("8 N;8 Y", Scalar(session, "SELECT group_concat(AssetPkId || ' ' || IsDebit, ';') FROM (SELECT * FROM AssetLine WHERE DocumentPkId = 3 ORDER BY PkId)"));
+                Assert.Equal("10000008", session.Scalar("SELECT group_concat(AssetId) FROM AssetTransfer WHERE DocumentPkId = 3"));
+                Assert.Equal("8 N;8 Y", session.Scalar("SELECT group_concat(AssetPkId || ' ' || IsDebit, ';') FROM (SELECT * FROM AssetLine WHERE DocumentPkId = 3 ORDER BY PkId)"));
                 Assert.Equal("L01/E002", Place("10000007"));
                 Assert.Equal("L01/E001", Place("10000008"));
             }
@@ -228,7 +210,7 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 Assert.Contains("Баримт устгахдаа итгэлтэй байна уу?", session.Screen());
                 Assert.Contains("toast: Амжилттай.: Баримт амжилттай устлаа.", session.Run("ok"));
                 Assert.Equal(0, ListRows(session));
-                Assert.Equal(0L, Scalar(session, "SELECT (SELECT COUNT(*) FROM Document WHERE PkId = 3) + (SELECT COUNT(*) FROM AssetHeader WHERE DocumentPkId = 3) + (SELECT COUNT(*) FROM AssetTransfer WHERE DocumentPkId = 3) + (SELECT COUNT(*) FROM AssetLine WHERE DocumentPkId = 3)"));
+                Assert.Equal(0L, session.Scalar("SELECT (SELECT COUNT(*) FROM Document WHERE PkId = 3) + (SELECT COUNT(*) FROM AssetHeader WHERE DocumentPkId = 3) + (SELECT COUNT(*) FROM AssetTransfer WHERE DocumentPkId = 3) + (SELECT COUNT(*) FROM AssetLine WHERE DocumentPkId = 3)"));
                 Assert.Equal("L01/E002", Place("10000007"));
             }
         }

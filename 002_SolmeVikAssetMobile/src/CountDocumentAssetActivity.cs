@@ -409,7 +409,8 @@ namespace SolmeVik.AssetMobile
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            this.Save();
+            if (this.ValidateControls())
+                this.Save();
         }
 
         private void txtShowasset_Click(object sender, EventArgs e)

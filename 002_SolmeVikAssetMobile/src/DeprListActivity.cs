@@ -17,8 +17,8 @@ using Android.Views;
 namespace SolmeVik.AssetMobile
 {
     /// <summary>
-    /// Screen listing asset lines with a positive depreciation amount, grouped by location and
-    /// filtered by the search box.
+    /// Screen listing the asset lines of one period (the "Year" and "Month" extras) with a positive
+    /// depreciation amount, grouped by location and filtered by the search box.
     /// </summary>
     [Activity(Label = "Элэгдлийн жагсаалт", ScreenOrientation = ScreenOrientation.Portrait)]
     public class DeprListActivity : BaseAppCompatActivity
@@ -94,8 +94,9 @@ namespace SolmeVik.AssetMobile
             base.LoadData();
 
             AssetMobileBusinessLogic businessLogic = new AssetMobileBusinessLogic();
-            // The query returns only lines whose DeprAmount is greater than zero.
-            List<object> objects = await businessLogic.GetAll("AssetLineView", "DeprAmount > 0", "");
+            // The query returns only the chosen period's lines whose DeprAmount is greater than zero.
+            DateTime firstDay = new DateTime(this.Intent.GetObject<short>("Year"), this.Intent.GetObject<short>("Month"), 1);
+            List<object> objects = await businessLogic.GetAll("AssetLineView", string.Format("DeprAmount > 0 AND DocumentDate BETWEEN '{0:yyyy/MM/dd}' AND '{1:yyyy/MM/dd}'", firstDay, firstDay.AddMonths(1).AddDays(-1)), "");
             if (objects != null)
             {
                 IEnumerable<AssetLineView> assetLines = objects.Cast<AssetLineView>();

@@ -70,12 +70,13 @@ namespace SolmeVikAssetMobile.Tests.Com
             printer.PrintNormal("Хөрөнгө AS-000123\n");
             printer.PrintBarCode("AS-000123", 110, 60, 2, -2, -13);
             printer.CutPaper();
-            byte[] align = new ESCPOS().ESC_a(1);
+            ESCPOS command = new ESCPOS();
+            command.ESC_a(1);
             Reached(printer, "com/telrador/jpos/printer/ESCPOSPrinter", "(Ljava/lang/String;)V", "UTF-8");
             Reached(printer, "com/telrador/jpos/printer/ESCPOSPrinter", "printNormal.(Ljava/lang/String;)V", "Хөрөнгө AS-000123\n");
             Reached(printer, "com/telrador/jpos/printer/ESCPOSPrinter", "printBarCode.(Ljava/lang/String;IIIII)V", "AS-000123", 110, 60, 2, -2, -13);
             Reached(printer, "com/telrador/jpos/printer/ESCPOSPrinter", "cutPaper.()V");
-            Assert.Null(align);
+            Reached(command, "com/telrador/jpos/command/ESCPOS", "ESC_a.(I)[B", 1);
         }
 
         [Fact]

@@ -63,6 +63,10 @@ namespace SolmeVikAssetMobile.Tests.Counting
 
                 session.Run("type numCountqty 3");
                 session.Run("type txeNote Шалгасан");
+                string warnings = session.Run("tap btnSave");
+                Assert.Contains("toast: Анхааруулга: Тоолсон байршил сонгогдоогүй байна !!!", warnings);
+                Assert.Contains("toast: Анхааруулга: Тоолсон эд хариуцагч сонгогдоогүй байна !!!", warnings);
+                Assert.Equal("N", session.Scalar("SELECT IsCounted FROM AssetCountLine WHERE DocumentPkId = 2 AND AssetId = '10000005'"));
                 Pick(session, "cdeCountLocation", 1);
                 Pick(session, "cdeCountEmployee", 1);
                 Assert.Contains("toast: Амжилттай.: Амжилттай хадгаллаа.", session.Run("tap btnSave"));

@@ -19,6 +19,10 @@ namespace SolmeVikAssetMobile.Tests.Depr
                 string screen = session.Screen();
                 Assert.Contains("lvAssetType SmartListView (7 rows)", screen);
                 Assert.Contains("[1] txt_name \"T002 - Сандал\" | txt_qty \"3\"", screen);
+                session.Run("type sbeAssetType Принтер");
+                screen = session.Screen();
+                Assert.Contains("lvAssetType SmartListView (1 rows)", screen);
+                Assert.Contains("[0] txt_name \"T004 - Принтер\"", screen);
 
                 session.Run("tap Бүлэг");
                 Assert.Contains("[2] txt_name \"03 - Тавилга\" | txt_qty \"5\"", session.Screen());

@@ -28,17 +28,17 @@ namespace SolmeVikAssetMobile.Tests.Depr
         }
 
         /// <summary>
-        /// "Calculate" on the list's row, then runs it with the journal type at that position and
+        /// "Calculate" on the list's row of a month, then runs it with the journal type at that position and
         /// comes back to the list; returns the expense account the stored lines took.
         /// </summary>
-        private static string Calculate(AppSession session, int journalType)
+        private static string Calculate(AppSession session, int journalType, int row)
         {
-            session.Run("tap listView " + Row + " linearLayout");
-            session.Run("tap listView " + Row + " btn_calcdepr");
+            session.Run("tap listView " + row + " linearLayout");
+            session.Run("tap listView " + row + " btn_calcdepr");
             Assert.IsType<CalcAssetDeprActivity>(session.Current);
             string screen = session.Screen();
             Assert.Contains("spnYear SmartSpinner \"" + DateTime.Today.Year + "\"", screen);
-            Assert.Contains("spnMonth SmartSpinner \"" + (Row + 1) + "\"", screen);
+            Assert.Contains("spnMonth SmartSpinner \"" + (row + 1) + "\"", screen);
             session.Run("pick spnJournalType " + journalType);
             Assert.Contains("Амжилттай хадгаллаа", session.Run("tap btnSave"));
             session.Run("back");
@@ -78,7 +78,7 @@ namespace SolmeVikAssetMobile.Tests.Depr
                 session.Run("pick sgvMenu 6");
                 session.Run("tap btnSearch");
                 Assert.Contains(RowText(Row, DateTime.Today.Year) + "\"Бодогдоогүй\"", session.Screen());
-                Assert.Equal("7020", Calculate(session, 1));
+                Assert.Equal("7020", Calculate(session, 1, Row));
                 Assert.Contains(RowText(Row, DateTime.Today.Year) + "\"Бодогдсон\" | " + MonthAmount, session.Screen());
             }
         }
@@ -86,11 +86,13 @@ namespace SolmeVikAssetMobile.Tests.Depr
         [Fact]
         public void ViewListsTheLinesByLocationAndTheSearchNarrowsThem()
         {
+            int otherRow = (Row + 1) % 12;
             using (AppSession session = AppSession.Start())
             {
                 session.Run("pick sgvMenu 6");
                 session.Run("tap btnSearch");
-                Assert.Equal("7010", Calculate(session, 0));
+                Assert.Equal("7010", Calculate(session, 0, Row));
+                Assert.Equal("7010", Calculate(session, 0, otherRow));
                 session.Run("tap listView " + Row + " linearLayout");
                 session.Run("tap listView " + Row + " btn_DeprListView");
                 Assert.IsType<DeprListActivity>(session.Current);
@@ -103,6 +105,13 @@ namespace SolmeVikAssetMobile.Tests.Depr
                 screen = session.Screen();
                 Assert.Contains("listGrid GridControl (2 rows)", screen);
                 Assert.Contains("[1] Ажлын ширээ | T001 | 10000002 | 446,250.00 | 3,750.00", screen);
+
+                session.Run("back");
+                session.Run("tap listView " + otherRow + " linearLayout");
+                session.Run("tap listView " + otherRow + " btn_DeprListView");
+                screen = session.Screen();
+                Assert.Contains("listGrid GridControl (12 rows)", screen);
+                Assert.DoesNotContain("835,833.33", screen);
             }
         }
     }

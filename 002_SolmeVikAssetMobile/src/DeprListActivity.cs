@@ -94,9 +94,10 @@ namespace SolmeVik.AssetMobile
             base.LoadData();
 
             AssetMobileBusinessLogic businessLogic = new AssetMobileBusinessLogic();
-            // The query returns only the chosen period's lines whose DeprAmount is greater than zero.
-            DateTime firstDay = new DateTime(this.Intent.GetObject<short>("Year"), this.Intent.GetObject<short>("Month"), 1);
-            List<object> objects = await businessLogic.GetAll("AssetLineView", string.Format("DeprAmount > 0 AND DocumentDate BETWEEN '{0:yyyy/MM/dd}' AND '{1:yyyy/MM/dd}'", firstDay, firstDay.AddMonths(1).AddDays(-1)), "");
+            // The query returns only the chosen period's lines (stored on its last day) whose
+            // DeprAmount is greater than zero.
+            DateTime documentDate = MAF.Utils.DateUtils.LastDayOfMonth(this.Intent.GetObject<short>("Year"), this.Intent.GetObject<short>("Month"));
+            List<object> objects = await businessLogic.GetAll("AssetLineView", string.Format("DeprAmount > 0 AND DocumentDate = '{0:yyyy/MM/dd}'", documentDate), "");
             if (objects != null)
             {
                 IEnumerable<AssetLineView> assetLines = objects.Cast<AssetLineView>();

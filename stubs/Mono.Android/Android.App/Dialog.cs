@@ -10,13 +10,6 @@ using Android.Widget;
 
 namespace Android.App
 {
-    public interface IDialogInterface
-    {
-        void Dismiss();
-
-        void Cancel();
-    }
-
     public class DialogClickEventArgs : EventArgs
     {
         public DialogClickEventArgs(int which)
@@ -27,7 +20,7 @@ namespace Android.App
         public int Which { get; }
     }
 
-    public class Dialog : Java.Lang.Object, IDialogInterface
+    public class Dialog : Java.Lang.Object
     {
         private bool created;
 
@@ -51,12 +44,6 @@ namespace Android.App
         internal string TitleText { get; private set; }
 
         public bool IsShowing { get; private set; }
-
-        public event EventHandler DismissEvent;
-
-        public event EventHandler CancelEvent;
-
-        public event EventHandler ShowEvent;
 
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
@@ -105,7 +92,6 @@ namespace Android.App
                 return;
             IsShowing = true;
             Phone.Dialogs.Add(this);
-            ShowEvent?.Invoke(this, EventArgs.Empty);
         }
 
         public virtual void Dismiss()
@@ -114,12 +100,10 @@ namespace Android.App
                 return;
             IsShowing = false;
             Phone.Dialogs.Remove(this);
-            DismissEvent?.Invoke(this, EventArgs.Empty);
         }
 
         public virtual void Cancel()
         {
-            CancelEvent?.Invoke(this, EventArgs.Empty);
             Dismiss();
         }
 
@@ -145,10 +129,8 @@ namespace Android.App
     {
         private string positiveText;
         private string negativeText;
-        private string neutralText;
         private EventHandler<DialogClickEventArgs> positive;
         private EventHandler<DialogClickEventArgs> negative;
-        private EventHandler<DialogClickEventArgs> neutral;
 
         protected AlertDialog(Context context) : base(context)
         {
@@ -173,21 +155,16 @@ namespace Android.App
                 negativeText = text;
                 negative = handler;
             }
-            else
-            {
-                neutralText = text;
-                neutral = handler;
-            }
         }
 
         internal override bool Press(bool ok)
         {
-            string text = ok ? positiveText ?? neutralText : negativeText;
+            string text = ok ? positiveText : negativeText;
             if (text == null)
                 return base.Press(ok);
-            EventHandler<DialogClickEventArgs> handler = ok ? (positiveText != null ? positive : neutral) : negative;
+            EventHandler<DialogClickEventArgs> handler = ok ? positive : negative;
             Dismiss();
-            handler?.Invoke(this, new DialogClickEventArgs(ok ? (positiveText != null ? -1 : -3) : -2));
+            handler?.Invoke(this, new DialogClickEventArgs(ok ? -1 : -2));
             return true;
         }
 
@@ -199,8 +176,6 @@ namespace Android.App
             List<string> buttons = new List<string>();
             if (positiveText != null)
                 buttons.Add("ok \"" + positiveText + "\"");
-            if (neutralText != null)
-                buttons.Add("ok \"" + neutralText + "\"");
             if (negativeText != null)
                 buttons.Add("cancel \"" + negativeText + "\"");
             if (buttons.Count > 0)
@@ -276,14 +251,11 @@ namespace Android.App
         {
         }
 
-        public bool Indeterminate { get; set; }
-
         public static ProgressDialog Show(Context context, string title, string message)
         {
             ProgressDialog dialog = new ProgressDialog(context);
             dialog.SetTitle(title);
             dialog.SetMessage(message);
-            dialog.Indeterminate = true;
             dialog.Show();
             return dialog;
         }

@@ -53,8 +53,6 @@ namespace Android.Views
 
         public bool Enabled { get; set; }
 
-        public bool Clickable { get; set; }
-
         public bool Focusable { get; set; }
 
         public virtual ViewStates Visibility
@@ -127,7 +125,7 @@ namespace Android.Views
         public virtual bool OnTouchEvent(MotionEvent e)
         {
             if (e.Action != MotionEventActions.Up)
-                return Click != null || LongClick != null || Clickable;
+                return Click != null || LongClick != null;
             if (e.EventTime - e.DownTime >= LongPressTimeout && LongClick != null)
                 return PerformLongClick() || true;
             return PerformClick();

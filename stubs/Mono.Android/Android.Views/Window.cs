@@ -9,18 +9,12 @@ namespace Android.Views
         {
         }
 
-        public Drawable BackgroundDrawable { get; private set; }
-
-        public SoftInput SoftInputMode { get; private set; }
-
         public void SetBackgroundDrawable(Drawable drawable)
         {
-            BackgroundDrawable = drawable;
         }
 
         public void SetSoftInputMode(SoftInput mode)
         {
-            SoftInputMode = mode;
         }
     }
 

@@ -99,14 +99,12 @@ namespace Android.Widget
     {
         private readonly Context context;
         private readonly int resource;
-        private int dropDownResource;
         private readonly List<T> objects;
 
         public ArrayAdapter(Context context, int textViewResourceId, IList<T> objects)
         {
             this.context = context;
             resource = textViewResourceId;
-            dropDownResource = textViewResourceId;
             this.objects = objects.ToList();
         }
 
@@ -130,17 +128,12 @@ namespace Android.Widget
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            return Bind(resource, position, convertView, parent);
+            return Bind(position, convertView, parent);
         }
 
-        public override View GetDropDownView(int position, View convertView, ViewGroup parent)
+        private View Bind(int position, View convertView, ViewGroup parent)
         {
-            return Bind(dropDownResource, position, convertView, parent);
-        }
-
-        private View Bind(int layout, int position, View convertView, ViewGroup parent)
-        {
-            View view = convertView ?? LayoutInflater.From(context).Inflate(layout, parent, false);
+            View view = convertView ?? LayoutInflater.From(context).Inflate(resource, parent, false);
             TextView text = view as TextView ?? view.Descendants().OfType<TextView>().FirstOrDefault();
             if (text != null)
                 text.Text = objects[position]?.ToString();
@@ -168,8 +161,6 @@ namespace Android.Widget
         public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
 
         public event EventHandler<ItemSelectedEventArgs> ItemSelected;
-
-        public event EventHandler<NothingSelectedEventArgs> NothingSelected;
 
         public virtual int SelectedItemPosition { get; protected set; } = InvalidPosition;
 
@@ -203,8 +194,6 @@ namespace Android.Widget
         {
             if (position >= 0 && position < Count)
                 ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, GetRowView(position), position, RawAdapter.GetItemId(position)));
-            else
-                NothingSelected?.Invoke(this, new NothingSelectedEventArgs(this));
         }
 
         internal void OnAdapterChanged(BaseAdapter oldAdapter, IAdapter newAdapter)
@@ -344,16 +333,6 @@ namespace Android.Widget
             public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id) : base(parent, view, position, id)
             {
             }
-        }
-
-        public class NothingSelectedEventArgs : EventArgs
-        {
-            public NothingSelectedEventArgs(AdapterView parent)
-            {
-                Parent = parent;
-            }
-
-            public AdapterView Parent { get; }
         }
     }
 

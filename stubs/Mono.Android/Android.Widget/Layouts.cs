@@ -16,8 +16,6 @@ namespace Android.Widget
 
         public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
-            if (attrs != null && attrs.GetAttributeValue(null, "orientation") == "vertical")
-                Orientation = Orientation.Vertical;
         }
 
         public Orientation Orientation { get; set; }

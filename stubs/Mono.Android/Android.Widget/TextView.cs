@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
-using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
@@ -31,18 +30,10 @@ namespace Android.Widget
         public virtual string Text
         {
             get { return text; }
-            set
-            {
-                string old = text;
-                text = value ?? string.Empty;
-                if (old != text)
-                    TextChanged?.Invoke(this, new TextChangedEventArgs(text, 0, old.Length, text.Length));
-            }
+            set { text = value ?? string.Empty; }
         }
 
         public string Hint { get; set; }
-
-        public event EventHandler<TextChangedEventArgs> TextChanged;
 
         public event EventHandler<EditorActionEventArgs> EditorAction;
 

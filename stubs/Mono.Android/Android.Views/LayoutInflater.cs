@@ -83,10 +83,11 @@ namespace Android.Views
             {
                 if (child.Name.LocalName == "include")
                 {
-                    string layout = XmlAttributeSet.Find(child, "layout");
+                    XmlAttributeSet attrs = new XmlAttributeSet(child);
+                    string layout = attrs.GetAttributeValue(null, "layout");
                     XDocument included = ResourceTable.GetLayout(layout.Substring("@layout/".Length));
                     View view = Inflate(included.Root, parent, true);
-                    string id = XmlAttributeSet.Find(child, "id");
+                    string id = attrs.GetAttributeValue(null, "id");
                     if (id != null && view != parent)
                         view.Id = View.ParseId(id);
                     continue;
@@ -115,11 +116,6 @@ namespace Android.Views
         public XmlAttributeSet(XElement element)
         {
             attributes = element.Attributes().Where(a => !a.IsNamespaceDeclaration).ToList();
-        }
-
-        public static string Find(XElement element, string name)
-        {
-            return element.Attributes().FirstOrDefault(a => !a.IsNamespaceDeclaration && a.Name.LocalName == name)?.Value;
         }
 
         public string GetAttributeValue(string namespaceURI, string name)

@@ -36,7 +36,6 @@ namespace Android.Views
     public class GestureDetector : Java.Lang.Object
     {
         private const long DoubleTapTimeout = 300;
-        private const long LongPressTimeout = 500;
         private readonly IOnGestureListener listener;
         private long lastUpTime = long.MinValue / 2;
         private bool waitingSecondTap;
@@ -53,7 +52,7 @@ namespace Android.Views
             if (e.Action != MotionEventActions.Up)
                 return false;
 
-            if (e.EventTime - e.DownTime >= LongPressTimeout)
+            if (e.EventTime - e.DownTime >= View.LongPressTimeout)
             {
                 waitingSecondTap = false;
                 listener.OnLongPress(e);

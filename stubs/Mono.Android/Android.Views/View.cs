@@ -13,7 +13,7 @@ namespace Android.Views
     public partial class View : Java.Lang.Object
     {
         private ViewStates visibility = ViewStates.Visible;
-        private const long LongPressTimeout = 500;
+        internal const long LongPressTimeout = 500;
 
         public View(Context context)
         {
@@ -133,7 +133,7 @@ namespace Android.Views
 
         public bool RequestFocus()
         {
-            if (!Focusable && !(this is Widget.EditText))
+            if (!Focusable)
                 return false;
             View previous = Phone.FocusedView;
             Phone.FocusedView = this;

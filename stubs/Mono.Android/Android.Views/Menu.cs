@@ -18,10 +18,6 @@ namespace Android.Views
 
         string TitleFormatted { get; }
 
-        bool IsChecked { get; }
-
-        bool IsVisible { get; }
-
         IMenuItem SetChecked(bool @checked);
 
         void SetShowAsAction(ShowAsAction actionEnum);
@@ -67,7 +63,6 @@ namespace Android.Views
             ItemId = itemId;
             Order = order;
             TitleFormatted = title;
-            IsVisible = true;
         }
 
         public int ItemId { get; }
@@ -78,15 +73,8 @@ namespace Android.Views
 
         public string TitleFormatted { get; }
 
-        public bool IsChecked { get; private set; }
-
-        public bool IsCheckable { get; private set; }
-
-        public bool IsVisible { get; private set; }
-
         public IMenuItem SetChecked(bool @checked)
         {
-            IsChecked = @checked;
             return this;
         }
 

@@ -337,7 +337,7 @@ namespace Android.App
             }
             lines.Add("== " + top.GetType().Name + " \"" + top.Title + "\"");
             if (top.OptionsMenu != null && top.OptionsMenu.Size() > 0)
-                lines.Add("  menu: " + string.Join(" | ", top.OptionsMenu.Items.Where(i => i.IsVisible).Select(i => i.ItemId + " " + i.TitleFormatted + (i.IsCheckable ? (i.IsChecked ? " [x]" : " [ ]") : ""))));
+                lines.Add("  menu: " + string.Join(" | ", top.OptionsMenu.Items.Select(i => i.ItemId + " " + i.TitleFormatted)));
             top.Decor.Describe(lines, 1);
             foreach (Dialog dialog in Dialogs)
                 dialog.Describe(lines);

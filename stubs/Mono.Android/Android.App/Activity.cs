@@ -29,8 +29,6 @@ namespace Android.App
 
         internal Result ResultCode { get; private set; } = Result.Canceled;
 
-        internal Intent ResultData { get; private set; }
-
         internal bool NoHistory { get; private set; }
 
         internal bool Resumed { get; private set; }

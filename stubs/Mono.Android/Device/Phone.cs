@@ -250,8 +250,7 @@ namespace Android.App
             Stack.Remove(activity);
             CloseDialogs(activity);
             activity.PerformPause();
-            if (activity.RequestCode >= 0 && activity.Caller != null && Stack.Contains(activity.Caller))
-                activity.Caller.PerformActivityResult(activity.RequestCode, activity.ResultCode, activity.ResultData);
+            DeliverResult(activity.Caller, activity.RequestCode, activity.ResultCode, null);
             if (top && Top != null && !Top.Resumed)
             {
                 Top.PerformStart(true);
@@ -261,6 +260,16 @@ namespace Android.App
             activity.PerformDestroy();
             if (Stack.Count == 0)
                 Report("app closed");
+        }
+
+        /// <summary>
+        /// Gives a result to the screen that asked for it, when it asked with a request code and
+        /// is still open.
+        /// </summary>
+        internal static void DeliverResult(Activity caller, int requestCode, Result result, Intent data)
+        {
+            if (requestCode >= 0 && caller != null && Stack.Contains(caller))
+                caller.PerformActivityResult(requestCode, result, data);
         }
 
         private static void CloseDialogs(Activity activity)

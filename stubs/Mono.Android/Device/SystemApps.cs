@@ -55,13 +55,7 @@ namespace Android.App
 
         private static void Deliver(Activity caller, int requestCode, Result result)
         {
-            if (caller == null || requestCode < 0)
-                return;
-            Phone.Loop.Post(_ =>
-            {
-                if (Phone.Stack.Contains(caller))
-                    caller.PerformActivityResult(requestCode, result, null);
-            }, null);
+            Phone.Loop.Post(_ => Phone.DeliverResult(caller, requestCode, result, null), null);
         }
     }
 }

@@ -131,12 +131,12 @@ namespace AndroidHost
                     break;
                 case "ok":
                 case "cancel":
-                    if (Phone.Dialogs.Count == 0 || !Phone.Dialogs[Phone.Dialogs.Count - 1].Press(command == "ok"))
+                    if (Phone.TopDialog == null || !Phone.TopDialog.Press(command == "ok"))
                         throw new HostException("no dialog button for '" + command + "'");
                     break;
                 case "back":
-                    if (Phone.Dialogs.Count > 0)
-                        Phone.Dialogs[Phone.Dialogs.Count - 1].Press(false);
+                    if (Phone.TopDialog != null)
+                        Phone.TopDialog.Press(false);
                     else
                         Phone.Top?.OnBackPressed();
                     break;

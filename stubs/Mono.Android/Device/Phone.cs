@@ -63,6 +63,8 @@ namespace Android.App
 
         public static Activity Top => Stack.Count == 0 ? null : Stack[Stack.Count - 1];
 
+        public static Dialog TopDialog => Dialogs.Count == 0 ? null : Dialogs[Dialogs.Count - 1];
+
         /// <summary>
         /// Installs the app from its assembly and manifest, with its data and external storage
         /// under dataDir, and starts the UI loop. It does not start a screen.
@@ -302,31 +304,23 @@ namespace Android.App
         /// </summary>
         public static View FindView(string idName)
         {
-            foreach (View root in Roots())
-            {
-                View found = root.Descendants().FirstOrDefault(v => v.IdName == idName && v.IsShown);
-                if (found != null)
-                    return found;
-            }
-            foreach (View root in Roots())
-            {
-                View found = root.Descendants().FirstOrDefault(v => v.IdName == idName);
-                if (found != null)
-                    return found;
-            }
-            foreach (View root in Roots())
-            {
-                View found = root.Descendants().FirstOrDefault(v => v.IsShown && v is Android.Widget.TextView text && text.Text == idName);
-                if (found != null)
-                    return found;
-            }
-            return null;
+            return First(v => v.IdName == idName && v.IsShown)
+                ?? First(v => v.IdName == idName)
+                ?? First(v => v.IsShown && v is Android.Widget.TextView text && text.Text == idName);
+        }
+
+        /// <summary>
+        /// The first view that matches, searching the top dialog, then the top screen.
+        /// </summary>
+        private static View First(Func<View, bool> match)
+        {
+            return Roots().SelectMany(root => root.Descendants()).FirstOrDefault(match);
         }
 
         private static IEnumerable<View> Roots()
         {
-            if (Dialogs.Count > 0)
-                yield return Dialogs[Dialogs.Count - 1].Decor;
+            if (TopDialog != null)
+                yield return TopDialog.Decor;
             if (Top != null)
                 yield return Top.Decor;
         }

@@ -213,15 +213,7 @@ namespace Android.App
 
         public static XDocument GetLayout(string name)
         {
-            string resourceName = "layout/" + name + ".xml";
-            foreach (Assembly assembly in Assemblies)
-            {
-                if (!assembly.GetManifestResourceNames().Contains(resourceName))
-                    continue;
-                using (Stream stream = assembly.GetManifestResourceStream(resourceName))
-                    return XDocument.Load(stream);
-            }
-            throw new Android.Content.Res.Resources.NotFoundException("layout/" + name);
+            return GetXml("layout/" + name + ".xml") ?? throw new Android.Content.Res.Resources.NotFoundException("layout/" + name);
         }
 
         public static XDocument GetXml(string resourceName)

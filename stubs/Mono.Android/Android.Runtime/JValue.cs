@@ -2,11 +2,12 @@
 // read back by the host through the method's JNI signature.
 using System;
 using System.Runtime.InteropServices;
+using Java.Interop;
 
 namespace Android.Runtime
 {
     [StructLayout(LayoutKind.Explicit)]
-    public struct JValue
+    public struct JValue : IJniValue
     {
         [FieldOffset(0)] int i;
         [FieldOffset(0)] IntPtr l;
@@ -23,7 +24,7 @@ namespace Android.Runtime
             l = value;
         }
 
-        internal object Read(char type)
+        object IJniValue.Read(char type)
         {
             switch (type)
             {

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Java.Interop
 {
     [StructLayout(LayoutKind.Explicit)]
-    public struct JniArgumentValue
+    public struct JniArgumentValue : IJniValue
     {
         [FieldOffset(0)] bool z;
         [FieldOffset(0)] sbyte b;
@@ -47,7 +47,7 @@ namespace Java.Interop
         /// <summary>
         /// The value as the JNI type letter of its parameter says; references stay handles.
         /// </summary>
-        internal object Read(char type)
+        object IJniValue.Read(char type)
         {
             switch (type)
             {

@@ -89,22 +89,7 @@ namespace Java.Interop
             return signature.Substring(start, at - start);
         }
 
-        internal static unsafe object[] ReadArguments(string memberId, JniArgumentValue* args)
-        {
-            List<string> types = Parameters(memberId);
-            object[] values = new object[types.Count];
-            if (types.Count > 0 && args == null)
-            {
-                throw new ArgumentNullException(nameof(args), memberId + " takes " + types.Count + " arguments.");
-            }
-            for (int i = 0; i < values.Length; i++)
-            {
-                values[i] = Decode(types[i], args[i].Read(types[i][0]));
-            }
-            return values;
-        }
-
-        internal static unsafe object[] ReadArguments(string memberId, JValue* args)
+        internal static unsafe object[] ReadArguments<T>(string memberId, T* args) where T : unmanaged, IJniValue
         {
             List<string> types = Parameters(memberId);
             object[] values = new object[types.Count];
@@ -250,5 +235,13 @@ namespace Java.Interop
                 return methods[(int)index];
             }
         }
+    }
+
+    /// <summary>
+    /// One argument of a JNI call (JniArgumentValue, JValue) as JniHost.ReadArguments reads it back.
+    /// </summary>
+    internal interface IJniValue
+    {
+        object Read(char type);
     }
 }

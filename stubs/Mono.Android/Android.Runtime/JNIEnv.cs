@@ -26,7 +26,7 @@ namespace Android.Runtime
             {
                 throw new InvalidCastException(target + " is not a java/lang/String.");
             }
-            Release(value, transfer);
+            JniHandles.Release(value, transfer);
             return text;
         }
 
@@ -44,7 +44,7 @@ namespace Android.Runtime
             Array source = JniArrays.Of(array_ptr);
             Array result = Array.CreateInstance(element_type, source.Length);
             JniArrays.CopyElements(source, result, source.Length);
-            Release(array_ptr, transfer);
+            JniHandles.Release(array_ptr, transfer);
             return result;
         }
 
@@ -154,14 +154,6 @@ namespace Android.Runtime
                 throw new ArgumentNullException(nameof(jobject));
             }
             return target;
-        }
-
-        static void Release(IntPtr handle, JniHandleOwnership transfer)
-        {
-            if (transfer != JniHandleOwnership.DoNotTransfer)
-            {
-                JniHandles.Delete(handle);
-            }
         }
     }
 }

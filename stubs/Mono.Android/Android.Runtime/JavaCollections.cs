@@ -27,10 +27,7 @@ namespace Android.Runtime
             {
                 throw new InvalidCastException(target + " is not a java/util/ArrayList of " + typeof(T).Name + ".");
             }
-            if (transfer != JniHandleOwnership.DoNotTransfer)
-            {
-                JniHandles.Delete(handle);
-            }
+            JniHandles.Release(handle, transfer);
             return new JavaList<T>(items);
         }
 
@@ -58,10 +55,7 @@ namespace Android.Runtime
             {
                 throw new InvalidCastException("JNI handle 0x" + handle.ToString("x") + " is not an array of " + typeof(T).Name + ".");
             }
-            if (transfer != JniHandleOwnership.DoNotTransfer)
-            {
-                JniHandles.Delete(handle);
-            }
+            JniHandles.Release(handle, transfer);
             return new JavaArray<T>(items);
         }
 

@@ -43,10 +43,7 @@ namespace Android.Runtime
             {
                 throw new NotSupportedException(target + " is not a stream this host holds.");
             }
-            if (transfer != JniHandleOwnership.DoNotTransfer)
-            {
-                JniHandles.Delete(handle);
-            }
+            JniHandles.Release(handle, transfer);
             return stream;
         }
     }

@@ -72,6 +72,17 @@ namespace Java.Interop
         }
 
         /// <summary>
+        /// Deletes a handle the callee was given (any ownership but DoNotTransfer).
+        /// </summary>
+        internal static void Release(IntPtr handle, JniHandleOwnership transfer)
+        {
+            if (transfer != JniHandleOwnership.DoNotTransfer)
+            {
+                Delete(handle);
+            }
+        }
+
+        /// <summary>
         /// The java/lang/Class object of a class name, one per name.
         /// </summary>
         internal static JavaInstance Class(string className)
@@ -172,10 +183,7 @@ namespace Java.Interop
             }
             if (peer != null)
             {
-                if (transfer != JniHandleOwnership.DoNotTransfer)
-                {
-                    Delete(handle);
-                }
+                Release(handle, transfer);
                 return (T)peer;
             }
             Type type = TypeManager.FindType(target.ClassName);

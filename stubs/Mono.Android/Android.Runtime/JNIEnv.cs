@@ -130,12 +130,12 @@ namespace Android.Runtime
 
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod)
         {
-            return JniHandles.NewRef(JniHost.DefaultObject(JniHost.ResultType(Call(jobject, jmethod, null))));
+            return JniHost.DefaultResult(Call(jobject, jmethod, null));
         }
 
         public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms)
         {
-            return JniHandles.NewRef(JniHost.DefaultObject(JniHost.ResultType(Call(jobject, jmethod, parms))));
+            return JniHost.DefaultResult(Call(jobject, jmethod, parms));
         }
 
         static unsafe string Call(IntPtr jobject, IntPtr jmethod, JValue* parms)

@@ -12,10 +12,7 @@ namespace Java.Interop
         internal static Array Copy(Array source)
         {
             Array copy = Array.CreateInstance(source.GetType().GetElementType(), source.Length);
-            for (int i = 0; i < source.Length; i++)
-            {
-                copy.SetValue(Element(source.GetValue(i)), i);
-            }
+            CopyElements(source, copy, source.Length);
             return copy;
         }
 

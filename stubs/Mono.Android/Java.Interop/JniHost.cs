@@ -175,6 +175,15 @@ namespace Java.Interop
             return new JavaInstance(className, null);
         }
 
+        /// <summary>
+        /// A new handle to what an object-returning call gives back: DefaultObject of the member's
+        /// result type, IntPtr.Zero for null.
+        /// </summary>
+        internal static IntPtr DefaultResult(string memberId)
+        {
+            return JniHandles.NewRef(DefaultObject(ResultType(memberId)));
+        }
+
         internal static object DefaultValue(string type)
         {
             switch (type[0])

@@ -104,7 +104,7 @@ namespace Java.Interop
             public unsafe JniObjectReference InvokeVirtualObjectMethod(string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
             {
                 Invoke(JniCallKind.Call, encodedMember, self, parameters);
-                return new JniObjectReference(JniHandles.NewRef(JniHost.DefaultObject(JniHost.ResultType(encodedMember))));
+                return new JniObjectReference(JniHost.DefaultResult(encodedMember));
             }
 
             unsafe void Invoke(JniCallKind kind, string memberId, IJavaPeerable self, JniArgumentValue* parameters)
@@ -126,7 +126,7 @@ namespace Java.Interop
             public unsafe JniObjectReference InvokeObjectMethod(string encodedMember, JniArgumentValue* parameters)
             {
                 JniHost.Record(JniCallKind.StaticCall, members.JniPeerTypeName, encodedMember, null, JniHost.ReadArguments(encodedMember, parameters));
-                return new JniObjectReference(JniHandles.NewRef(JniHost.DefaultObject(JniHost.ResultType(encodedMember))));
+                return new JniObjectReference(JniHost.DefaultResult(encodedMember));
             }
         }
 

@@ -28,11 +28,6 @@ namespace Android.Runtime
     {
         public static Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
-            return StreamOf(handle, transfer);
-        }
-
-        internal static Stream StreamOf(IntPtr handle, JniHandleOwnership transfer)
-        {
             JavaInstance target = JniHandles.Get(handle);
             if (target == null)
             {
@@ -52,7 +47,7 @@ namespace Android.Runtime
     {
         public static Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
-            return InputStreamInvoker.StreamOf(handle, transfer);
+            return InputStreamInvoker.FromJniHandle(handle, transfer);
         }
     }
 }

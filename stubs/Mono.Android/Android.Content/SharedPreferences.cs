@@ -79,12 +79,10 @@ namespace Android.Content
             return new Editor(this);
         }
 
-        private void Write(Dictionary<string, object> changes, List<string> removed, bool clear)
+        private void Write(Dictionary<string, object> changes, List<string> removed)
         {
             lock (values)
             {
-                if (clear)
-                    values.Clear();
                 foreach (string key in removed)
                     values.Remove(key);
                 foreach (KeyValuePair<string, object> pair in changes)
@@ -103,7 +101,6 @@ namespace Android.Content
             private readonly SharedPreferences owner;
             private readonly Dictionary<string, object> changes = new Dictionary<string, object>();
             private readonly List<string> removed = new List<string>();
-            private bool clear;
 
             public Editor(SharedPreferences owner)
             {
@@ -127,7 +124,7 @@ namespace Android.Content
 
             public bool Commit()
             {
-                owner.Write(changes, removed, clear);
+                owner.Write(changes, removed);
                 return true;
             }
         }

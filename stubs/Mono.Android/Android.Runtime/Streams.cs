@@ -28,11 +28,6 @@ namespace Android.Runtime
     {
         public static Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
-            return StreamOf(handle, transfer);
-        }
-
-        internal static Stream StreamOf(IntPtr handle, JniHandleOwnership transfer)
-        {
             JavaInstance target = JniHandles.Get(handle);
             if (target == null)
             {
@@ -43,10 +38,7 @@ namespace Android.Runtime
             {
                 throw new NotSupportedException(target + " is not a stream this host holds.");
             }
-            if (transfer != JniHandleOwnership.DoNotTransfer)
-            {
-                JniHandles.Delete(handle);
-            }
+            JniHandles.Release(handle, transfer);
             return stream;
         }
     }
@@ -55,7 +47,7 @@ namespace Android.Runtime
     {
         public static Stream FromJniHandle(IntPtr handle, JniHandleOwnership transfer)
         {
-            return InputStreamInvoker.StreamOf(handle, transfer);
+            return InputStreamInvoker.FromJniHandle(handle, transfer);
         }
     }
 }

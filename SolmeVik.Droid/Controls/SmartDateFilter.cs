@@ -29,13 +29,11 @@ namespace SolmeVik.Droid.Controls
         public DateTime BeginDate
         {
             get { return dteBeginDate.DateTime; }
-            set { dteBeginDate.EditValue = value; }
         }
 
         public DateTime EndDate
         {
             get { return dteEndDate.DateTime; }
-            set { dteEndDate.EditValue = value; }
         }
     }
 }

@@ -41,9 +41,7 @@ namespace SolmeVik.Droid.UI
         protected override void OnLoadActivity()
         {
             base.OnLoadActivity();
-            PkId = Intent.GetLongExtra("PkId", 0L);
-            if (PkId == 0)
-                PkId = Intent.GetObject<long>("PkId");
+            PkId = Intent.GetObject<long>("PkId");
             LoadData();
         }
 

@@ -10,7 +10,6 @@ namespace SolmeVik.MAF.Common
     {
         public string EventType { get; set; }
         public object SelectedObject { get; set; }
-        public int Position { get; set; }
         public bool IsLongClick { get; set; }
         public bool IsDoubleClick { get; set; }
         public object View { get; set; }

@@ -44,7 +44,6 @@ namespace SolmeVik.Droid.Controls.Inherited
     {
         private readonly LinearLayout header;
         private readonly List<View> contents = new List<View>();
-        private readonly List<Button> buttons = new List<Button>();
 
         public SmartTabView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
@@ -52,26 +51,20 @@ namespace SolmeVik.Droid.Controls.Inherited
             AddView(header, 0);
         }
 
-        public int SelectedIndex { get; private set; } = -1;
-
         public void AddTabView(string title, View content)
         {
             int index = contents.Count;
             Button button = new Button(Context) { Text = title };
             button.Click += delegate { SelectTab(index); };
             header.AddView(button);
-            buttons.Add(button);
             contents.Add(content);
             content.Visibility = index == 0 ? ViewStates.Visible : ViewStates.Gone;
-            if (index == 0)
-                SelectedIndex = 0;
         }
 
         public void SelectTab(int index)
         {
             for (int i = 0; i < contents.Count; i++)
                 contents[i].Visibility = i == index ? ViewStates.Visible : ViewStates.Gone;
-            SelectedIndex = index;
         }
     }
 }

@@ -25,17 +25,11 @@ namespace SolmeVik.Droid.UI.Adapters
         {
             Context = context;
             Datasource = listModels ?? new List<T>();
-            Dismiss = dismiss;
         }
 
         public Context Context { get; }
 
         public List<T> Datasource { get; }
-
-        /// <summary>
-        /// Closes whatever hosts the list (a pop-up), when the caller gave one.
-        /// </summary>
-        public Action Dismiss { get; }
 
         public abstract string LayoutName { get; }
 
@@ -117,7 +111,6 @@ namespace SolmeVik.Droid.UI.Adapters
             {
                 EventType = registration.EventType,
                 SelectedObject = Datasource[registration.Position],
-                Position = registration.Position,
                 IsLongClick = isLongClick,
                 IsDoubleClick = isDoubleClick,
                 View = view

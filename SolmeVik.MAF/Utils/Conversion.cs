@@ -14,8 +14,8 @@ namespace SolmeVik.MAF.Utils
         }
 
         /// <summary>
-        /// Converts a stored value to the given type, nullable types and enums included; dates may
-        /// come as text.
+        /// Converts a stored value to the given type, nullable types included; dates may come as
+        /// text.
         /// </summary>
         public static object ChangeType(object value, Type type)
         {
@@ -24,12 +24,8 @@ namespace SolmeVik.MAF.Utils
                 return null;
             if (target.IsInstanceOfType(value))
                 return value;
-            if (target.IsEnum)
-                return value is string text ? Enum.Parse(target, text) : Enum.ToObject(target, value);
             if (target == typeof(DateTime) && value is string dateText)
                 return DateTime.Parse(dateText, CultureInfo.InvariantCulture);
-            if (target == typeof(bool) && value is string boolText)
-                return boolText == "1" || boolText.Equals("true", StringComparison.OrdinalIgnoreCase);
             return System.Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Android.Views;
 using SolmeVik.Droid.Controls;
 
 namespace SolmeVik.Droid.UI.Adapters
@@ -15,18 +14,13 @@ namespace SolmeVik.Droid.UI.Adapters
         /// </summary>
         protected void AddCodeEditFilled(CodeEdit codeEdit, string eventType, int position)
         {
-            if (codeEdit == null)
-                return;
-            if (!codeEditFills.ContainsKey(codeEdit))
+            if (Register(codeEditFills, codeEdit, eventType, position))
                 codeEdit.Filled += OnCodeEditFilled;
-            codeEditFills[codeEdit] = new Registration(eventType, position);
         }
 
         private void OnCodeEditFilled(object sender, EventArgs e)
         {
-            Registration registration;
-            if (codeEditFills.TryGetValue((CodeEdit)sender, out registration))
-                Raise(registration, (View)sender, false, false);
+            RaiseFrom(codeEditFills, sender);
         }
     }
 }

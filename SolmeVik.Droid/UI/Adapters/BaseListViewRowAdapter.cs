@@ -69,11 +69,8 @@ namespace SolmeVik.Droid.UI.Adapters
         /// </summary>
         protected void AddClickListener(View view, string eventType, int position)
         {
-            if (view == null)
-                return;
-            if (!clicks.ContainsKey(view))
+            if (Register(clicks, view, eventType, position))
                 view.Click += OnViewClick;
-            clicks[view] = new Registration(eventType, position);
         }
 
         /// <summary>
@@ -82,9 +79,7 @@ namespace SolmeVik.Droid.UI.Adapters
         /// </summary>
         protected void AddTouchListener(View view, string eventType, int position)
         {
-            if (view == null)
-                return;
-            if (!touches.ContainsKey(view))
+            if (Register(touches, view, eventType, position))
             {
                 GestureDetector detector = new GestureDetector(Context, new RowGestureListener(this, view));
                 view.Touch += (sender, e) =>
@@ -93,14 +88,34 @@ namespace SolmeVik.Droid.UI.Adapters
                     e.Handled = true;
                 };
             }
-            touches[view] = new Registration(eventType, position);
+        }
+
+        /// <summary>
+        /// Binds the view to eventType for the row; true the first time the view is bound, when
+        /// the caller attaches its handler. A null view is not bound.
+        /// </summary>
+        private static bool Register<TView>(Dictionary<TView, Registration> map, TView view, string eventType, int position) where TView : View
+        {
+            if (view == null)
+                return false;
+            bool first = !map.ContainsKey(view);
+            map[view] = new Registration(eventType, position);
+            return first;
+        }
+
+        /// <summary>
+        /// Raises the event the sender is bound to, for its latest row.
+        /// </summary>
+        private void RaiseFrom<TView>(Dictionary<TView, Registration> map, object sender) where TView : View
+        {
+            Registration registration;
+            if (map.TryGetValue((TView)sender, out registration))
+                Raise(registration, (View)sender, false, false);
         }
 
         private void OnViewClick(object sender, EventArgs e)
         {
-            Registration registration;
-            if (clicks.TryGetValue((View)sender, out registration))
-                Raise(registration, (View)sender, false, false);
+            RaiseFrom(clicks, sender);
         }
 
         private void Raise(Registration registration, View view, bool isLongClick, bool isDoubleClick)

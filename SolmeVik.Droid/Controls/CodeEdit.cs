@@ -143,9 +143,17 @@ namespace SolmeVik.Droid.Controls
             Filled?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// How a look-up row reads: its code, " - " and its name.
+        /// </summary>
+        internal static string ItemText(CodeEditItem i)
+        {
+            return i.Id + " - " + i.Name;
+        }
+
         private void ShowItem()
         {
-            txtValue.Text = item == null ? string.Empty : item.Id == null ? item.PkId.ToString() : item.Id + " - " + item.Name;
+            txtValue.Text = item == null ? string.Empty : item.Id == null ? item.PkId.ToString() : ItemText(item);
         }
 
         private void ShowLookup()

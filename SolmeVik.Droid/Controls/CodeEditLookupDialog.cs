@@ -59,7 +59,7 @@ namespace SolmeVik.Droid.Controls
                 if (current != loads)
                     return;
                 items = found;
-                lvList.Adapter = new ArrayAdapter<string>(Context, Android.Resource.Layout.SimpleListItem1, items.Select(i => i.Id + " - " + i.Name).ToList());
+                lvList.Adapter = new ArrayAdapter<string>(Context, Android.Resource.Layout.SimpleListItem1, items.Select(CodeEdit.ItemText).ToList());
                 txtEmpty.Visibility = items.Count == 0 ? ViewStates.Visible : ViewStates.Gone;
             }
             catch (Exception ex)

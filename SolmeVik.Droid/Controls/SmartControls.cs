@@ -33,6 +33,10 @@ namespace SolmeVik.Droid.Controls
     /// </summary>
     public class SmartButton : Button
     {
+        internal static readonly Color GreenTint = Color.Rgb(76, 175, 80);
+        internal static readonly Color BlueTint = Color.Rgb(33, 150, 243);
+        internal static readonly Color RedTint = Color.Rgb(244, 67, 54);
+
         public SmartButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -46,9 +50,9 @@ namespace SolmeVik.Droid.Controls
             Color color;
             switch ((colorName ?? string.Empty).ToLowerInvariant())
             {
-                case "green": color = Color.Rgb(76, 175, 80); break;
-                case "blue": color = Color.Rgb(33, 150, 243); break;
-                case "red": color = Color.Rgb(244, 67, 54); break;
+                case "green": color = GreenTint; break;
+                case "blue": color = BlueTint; break;
+                case "red": color = RedTint; break;
                 default: color = Color.ParseColor(colorName); break;
             }
             Background = new ColorDrawable(color);

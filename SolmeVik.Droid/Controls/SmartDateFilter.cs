@@ -3,6 +3,7 @@ using Android.Content;
 using Android.Util;
 using Android.Widget;
 using SolmeVik.Droid.Core;
+using SolmeVik.MAF.Utils;
 
 namespace SolmeVik.Droid.Controls
 {
@@ -18,9 +19,9 @@ namespace SolmeVik.Droid.Controls
         public SmartDateFilter(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Orientation = Orientation.Horizontal;
-            DateTime firstDay = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-            dteBeginDate = new SmartDateEdit(context) { Id = ResourcesUtils.GetId("dteFilterBeginDate"), EditValue = firstDay };
-            dteEndDate = new SmartDateEdit(context) { Id = ResourcesUtils.GetId("dteFilterEndDate"), EditValue = firstDay.AddMonths(1).AddDays(-1) };
+            DateTime today = DateTime.Today;
+            dteBeginDate = new SmartDateEdit(context) { Id = ResourcesUtils.GetId("dteFilterBeginDate"), EditValue = new DateTime(today.Year, today.Month, 1) };
+            dteEndDate = new SmartDateEdit(context) { Id = ResourcesUtils.GetId("dteFilterEndDate"), EditValue = DateUtils.LastDayOfMonth(today.Year, today.Month) };
             AddView(dteBeginDate);
             AddView(new TextView(context) { Text = "-" });
             AddView(dteEndDate);

@@ -1,6 +1,8 @@
+using System;
 using Android.OS;
 using Android.Support.V7.App;
 using Android.Views;
+using SolmeVik.MAF.Application;
 
 namespace SolmeVik.Droid.Core
 {
@@ -50,6 +52,16 @@ namespace SolmeVik.Droid.Core
 
         protected virtual void InitToolBar(IMenu menu)
         {
+        }
+
+        /// <summary>
+        /// Shows the page (fragment) of the menu type in the view whose id name is containerIdName.
+        /// </summary>
+        protected void ShowMenuPage(string menuType, string containerIdName)
+        {
+            Type type = ApplicationUtils.GetMenuType(menuType);
+            Android.Support.V4.App.Fragment page = (Android.Support.V4.App.Fragment)Activator.CreateInstance(type);
+            SupportFragmentManager.BeginTransaction().Replace(ResourcesUtils.GetId(containerIdName), page).Commit();
         }
 
         public override bool OnCreateOptionsMenu(IMenu menu)

@@ -129,7 +129,7 @@ namespace SolmeVik.Droid.UI
         {
             EntryMode = EntryMode.Add;
             PkId = EntityUtils.CreateNewPkId();
-            foreach (object row in Models.Where(m => m.Key != DeletedModelName).SelectMany(m => Rows(m.Value)))
+            foreach (object row in DocumentRows())
             {
                 if (row is BaseEntity entity)
                     entity.PkId = 0;
@@ -231,7 +231,7 @@ namespace SolmeVik.Droid.UI
                 return;
             FillModel();
 
-            List<string> messages = Models.Where(m => m.Key != DeletedModelName).SelectMany(m => Rows(m.Value))
+            List<string> messages = DocumentRows()
                 .OfType<BaseEntity>().SelectMany(entity => entity.Validate()).Distinct().ToList();
             if (messages.Count > 0)
             {
@@ -287,6 +287,14 @@ namespace SolmeVik.Droid.UI
                 genericObjectSet.Set(i + 1, rows, ModelTypes[i].Name);
             }
             return genericObjectSet;
+        }
+
+        /// <summary>
+        /// The rows of every model but the removed ones.
+        /// </summary>
+        private IEnumerable<object> DocumentRows()
+        {
+            return Models.Where(m => m.Key != DeletedModelName).SelectMany(m => Rows(m.Value));
         }
 
         private static IEnumerable<object> Rows(object model)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Android.Graphics;
 using Android.Widget;
 using SolmeVik.Droid.Controls;
 using SolmeVik.Droid.Core;
@@ -45,9 +44,9 @@ namespace SolmeVik.Droid.UI
 
             InitGridColumns();
             GridControl.GridTapped += (sender, e) => OpenDocument(e.RowData, false, false);
-            GridControl.AddSwipeButton("btnViewDocument", "Харах", Color.Rgb(33, 150, 243)).Click += (sender, e) => OpenDocument(GridControl.SelectedItem, false, true);
-            GridControl.AddSwipeButton("btnCopyDocument", "Хуулах", Color.Rgb(76, 175, 80)).Click += (sender, e) => OpenDocument(GridControl.SelectedItem, true, false);
-            GridControl.AddSwipeButton("btnDeleteDocument", "Устгах", Color.Rgb(244, 67, 54)).Click += (sender, e) => DeleteDocument(GridControl.SelectedItem as IDocumentListModel);
+            GridControl.AddSwipeButton("btnViewDocument", "Харах", SmartButton.BlueTint).Click += (sender, e) => OpenDocument(GridControl.SelectedItem, false, true);
+            GridControl.AddSwipeButton("btnCopyDocument", "Хуулах", SmartButton.GreenTint).Click += (sender, e) => OpenDocument(GridControl.SelectedItem, true, false);
+            GridControl.AddSwipeButton("btnDeleteDocument", "Устгах", SmartButton.RedTint).Click += (sender, e) => DeleteDocument(GridControl.SelectedItem as IDocumentListModel);
         }
 
         protected override void OnLoadActivity()

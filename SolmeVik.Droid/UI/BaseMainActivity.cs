@@ -48,9 +48,7 @@ namespace SolmeVik.Droid.UI
                     .FirstOrDefault();
                 if (home == null)
                     return;
-                Type type = ApplicationUtils.GetMenuType(home.MenuType);
-                Android.Support.V4.App.Fragment page = (Android.Support.V4.App.Fragment)Activator.CreateInstance(type);
-                SupportFragmentManager.BeginTransaction().Replace(ResourcesUtils.GetId("mainContainer"), page).Commit();
+                ShowMenuPage(home.MenuType, "mainContainer");
             }
             catch (Exception ex)
             {

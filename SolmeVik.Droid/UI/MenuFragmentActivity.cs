@@ -2,7 +2,6 @@ using System;
 using Android.App;
 using SolmeVik.Droid.Controls;
 using SolmeVik.Droid.Core;
-using SolmeVik.MAF.Application;
 
 namespace SolmeVik.Droid.UI
 {
@@ -25,9 +24,7 @@ namespace SolmeVik.Droid.UI
             try
             {
                 Title = Intent.GetObject<string>("Title") ?? Title;
-                Type type = ApplicationUtils.GetMenuType(Intent.GetObject<string>("MenuType"));
-                Android.Support.V4.App.Fragment page = (Android.Support.V4.App.Fragment)Activator.CreateInstance(type);
-                SupportFragmentManager.BeginTransaction().Replace(ResourcesUtils.GetId("fragmentContainer"), page).Commit();
+                ShowMenuPage(Intent.GetObject<string>("MenuType"), "fragmentContainer");
             }
             catch (Exception ex)
             {

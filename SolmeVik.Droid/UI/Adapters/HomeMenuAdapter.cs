@@ -10,32 +10,22 @@ namespace SolmeVik.Droid.UI.Adapters
     /// <summary>
     /// A tile per menu record, showing the menu's name.
     /// </summary>
-    public class HomeMenuAdapter : BaseAdapter<Menu>
+    public class HomeMenuAdapter : BaseListViewRowAdapter<Menu>
     {
-        private readonly Activity context;
-
-        public HomeMenuAdapter(Activity context, List<Menu> menus)
+        public HomeMenuAdapter(Activity context, List<Menu> menus) : base(context, menus, null)
         {
-            this.context = context;
-            Datasource = menus;
         }
 
-        public List<Menu> Datasource { get; }
-
-        public override int Count => Datasource.Count;
-
-        public override Menu this[int position] => Datasource[position];
+        public override string LayoutName => "home_menu_item";
 
         public override long GetItemId(int position)
         {
             return Datasource[position].PkId;
         }
 
-        public override View GetView(int position, View convertView, ViewGroup parent)
+        public override void InitilizeControls(int position, View convertView, ViewGroup parent)
         {
-            View view = convertView ?? context.LayoutInflater.Inflate(ResourcesUtils.GetLayoutId("home_menu_item"), parent, false);
-            view.FindViewById<TextView>("txtMenuName").Text = Datasource[position].Name;
-            return view;
+            convertView.FindViewById<TextView>("txtMenuName").Text = Datasource[position].Name;
         }
     }
 }

@@ -126,6 +126,15 @@ namespace AssetServer
             }
         }
 
+        public void InTransaction(Action work)
+        {
+            InTransaction<object>(() =>
+            {
+                work();
+                return null;
+            });
+        }
+
         /// <summary>
         /// The client's WHERE / ORDER BY text is T-SQL; SQLite spells ISNULL(a, b) as IFNULL(a, b)
         /// (ISNULL is an operator keyword there and can't be registered as a function). Quoted
@@ -351,6 +360,15 @@ namespace AssetServer
         public int Delete(string table, long pkId)
         {
             return Execute(string.Format("DELETE FROM {0} WHERE PkId = @pkId", Quote(table)), Args("@pkId", pkId));
+        }
+
+        /// <summary>
+        /// Deletes the rows of each table that belong to the document (DocumentPkId).
+        /// </summary>
+        public void DeleteByDocument(IEnumerable<string> tables, long documentPkId)
+        {
+            foreach (string table in tables)
+                Execute(string.Format("DELETE FROM {0} WHERE DocumentPkId = @pkId", Quote(table)), Args("@pkId", documentPkId));
         }
 
         public static long PkIdOf(JObject entity)

@@ -60,14 +60,13 @@ namespace AssetServer
         {
             long pkId = request.GetLong("PkId");
             List<string> tables = EntityNames(request).Select(db.Model).ToList();
-            return db.InTransaction(() =>
+            db.InTransaction(() =>
             {
-                foreach (string table in tables)
-                    db.Execute("DELETE FROM " + Database.Quote(table) + " WHERE DocumentPkId = @pkId", Database.Args("@pkId", pkId));
-                if (db.Execute("DELETE FROM Document WHERE PkId = @pkId", Database.Args("@pkId", pkId)) == 0)
+                db.DeleteByDocument(tables, pkId);
+                if (db.Delete("Document", pkId) == 0)
                     throw new ServerException("Баримт олдсонгүй.");
-                return (string)null;
             });
+            return null;
         }
 
         public static string GetNextDocumentNumber(Database db, JObject request)

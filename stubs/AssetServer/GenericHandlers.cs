@@ -163,12 +163,11 @@ namespace AssetServer
         /// EntityNameList) row by row by its Status: ADDED inserts, MODIFIED updates, DELETED
         /// deletes by PkId, anything else is skipped.
         /// </summary>
-        public static int SaveObjectSet(Database db, JObject set)
+        public static void SaveObjectSet(Database db, JObject set)
         {
             if (set == null)
                 throw new ServerException("Хадгалах өгөгдөл ирсэнгүй.");
             JArray names = set.Value("EntityNameList") as JArray ?? new JArray();
-            int saved = 0;
             for (int i = 0; i < names.Count && i <= 8; i++)
             {
                 string name = names[i].Type == JTokenType.String ? (string)names[i] : null;
@@ -191,13 +190,9 @@ namespace AssetServer
                         case "DELETED":
                             db.Delete(table, Database.PkIdOf(row));
                             break;
-                        default:
-                            continue;
                     }
-                    saved++;
                 }
             }
-            return saved;
         }
 
         public static string Query(Database db, JObject request)

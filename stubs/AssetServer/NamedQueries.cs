@@ -111,8 +111,7 @@ namespace AssetServer
                 };
                 if (documentPkId != 0 && db.Query("SELECT PkId FROM Document WHERE PkId = @pkId", Database.Args("@pkId", documentPkId)).Count > 0)
                 {
-                    foreach (string table in new[] { "AssetDeprLine", "AssetLine", "AssetDeprHeader" })
-                        db.Execute("DELETE FROM " + table + " WHERE DocumentPkId = @pkId", Database.Args("@pkId", documentPkId));
+                    db.DeleteByDocument(new[] { "AssetDeprLine", "AssetLine", "AssetDeprHeader" }, documentPkId);
                     document["PkId"] = documentPkId;
                     db.Update("Document", document);
                 }

@@ -95,11 +95,10 @@ namespace AssetServer
 
             return db.InTransaction(() =>
             {
-                if (documentPkId == 0)
-                {
-                    documentPkId = Convert.ToInt64(db.Scalar("SELECT PkId FROM Document WHERE DocumentType = 'AssetDepr' AND DocumentDate BETWEEN @first AND @last ORDER BY PkId LIMIT 1",
-                        Database.Args("@first", Database.FormatDate(first), "@last", lastText)) ?? 0L);
-                }
+                JObject stored = (documentPkId != 0
+                    ? db.Query("SELECT PkId, DocumentNumber FROM Document WHERE PkId = @pkId", Database.Args("@pkId", documentPkId))
+                    : db.Query("SELECT PkId, DocumentNumber FROM Document WHERE DocumentType = 'AssetDepr' AND DocumentDate BETWEEN @first AND @last ORDER BY PkId LIMIT 1",
+                        Database.Args("@first", Database.FormatDate(first), "@last", lastText))).FirstOrDefault();
                 string description = string.Format(CultureInfo.InvariantCulture, "{0} оны {1}-р сарын элэгдэл ({2})", last.Year, last.Month, journalType == "C" ? "тохиргоогоор" : "байршлаар");
                 JObject document = new JObject
                 {
@@ -109,18 +108,21 @@ namespace AssetServer
                     ["SystemPkId"] = db.Scalar("SELECT PkId FROM \"System\" ORDER BY PkId LIMIT 1") as long?,
                     ["CreatedBy"] = userId
                 };
-                if (documentPkId != 0 && db.Query("SELECT PkId FROM Document WHERE PkId = @pkId", Database.Args("@pkId", documentPkId)).Count > 0)
+                string documentNumber;
+                if (stored != null)
                 {
+                    documentPkId = (long)stored["PkId"];
+                    documentNumber = (string)stored["DocumentNumber"];
                     db.DeleteByDocument(new[] { "AssetDeprLine", "AssetLine", "AssetDeprHeader" }, documentPkId);
                     document["PkId"] = documentPkId;
                     db.Update("Document", document);
                 }
                 else
                 {
-                    document["DocumentNumber"] = DocumentHandlers.NextNumber(db, "AssetDepr");
+                    documentNumber = DocumentHandlers.NextNumber(db, "AssetDepr");
+                    document["DocumentNumber"] = documentNumber;
                     documentPkId = db.Insert("Document", document);
                 }
-                string documentNumber = (string)db.Scalar("SELECT DocumentNumber FROM Document WHERE PkId = @pkId", Database.Args("@pkId", documentPkId));
                 db.Insert("AssetDeprHeader", new JObject
                 {
                     ["DocumentPkId"] = documentPkId,

@@ -42,9 +42,9 @@ namespace AssetServer
         public static string GetAssetPicture(Database db, JObject request)
         {
             long assetPkId = request.GetLong("AssetPkId");
-            List<JObject> rows = assetPkId != 0
-                ? db.Query("SELECT PkId, Picture FROM AssetPicture WHERE AssetPkId = @pkId ORDER BY PkId", Database.Args("@pkId", assetPkId))
-                : db.Query("SELECT PkId, Picture FROM AssetPicture WHERE AssetTypePkId = @pkId ORDER BY PkId", Database.Args("@pkId", request.GetLong("AssetTypePkId")));
+            string column = assetPkId != 0 ? "AssetPkId" : "AssetTypePkId";
+            List<JObject> rows = db.Query("SELECT PkId, Picture FROM AssetPicture WHERE " + column + " = @pkId ORDER BY PkId",
+                Database.Args("@pkId", assetPkId != 0 ? assetPkId : request.GetLong("AssetTypePkId")));
 
             JArray pictures = new JArray();
             foreach (JObject row in rows)

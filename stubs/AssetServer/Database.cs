@@ -34,6 +34,7 @@ namespace AssetServer
     public sealed class Database : IDisposable
     {
         public const string DateFormat = "yyyy/MM/dd";
+        public const string IsoDateTimeFormat = "yyyy-MM-ddTHH:mm:ss";
 
         private static readonly Regex isNullCall = new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
         private static readonly HashSet<string> hiddenTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "Users" };
@@ -257,7 +258,7 @@ namespace AssetServer
             {
                 DateTime date;
                 if (DateTime.TryParseExact(text, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
-                    return new JValue(date.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture));
+                    return new JValue(date.ToString(IsoDateTimeFormat, CultureInfo.InvariantCulture));
             }
             return new JValue(value);
         }

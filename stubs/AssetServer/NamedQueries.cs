@@ -52,7 +52,7 @@ namespace AssetServer
         private static JToken Get(Dictionary<string, JToken> parameters, string name)
         {
             JToken value;
-            return parameters.TryGetValue(name, out value) && value != null && value.Type != JTokenType.Null ? value : null;
+            return parameters.TryGetValue(name, out value) ? value : null;
         }
 
         private static long GetLong(Dictionary<string, JToken> parameters, string name)
@@ -244,7 +244,7 @@ namespace AssetServer
                     ["PkId"] = pkId,
                     ["DocumentPkId"] = pkId,
                     ["DocumentNumber"] = document == null ? string.Empty : (string)document["DocumentNumber"],
-                    ["DocumentDate"] = document == null ? last.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) : document["DocumentDate"],
+                    ["DocumentDate"] = document == null ? last.ToString(Database.IsoDateTimeFormat, CultureInfo.InvariantCulture) : document["DocumentDate"],
                     ["DocumentDesc"] = document == null ? string.Empty : (string)document["DocumentDesc"],
                     ["DocumentType"] = "AssetDepr",
                     ["Year"] = year,

@@ -32,8 +32,6 @@ namespace Syncfusion.SfDataGrid
 
         public bool AllowSwiping { get; set; }
 
-        public View LeftSwipeView { get; set; }
-
         public View RightSwipeView { get; set; }
 
         /// <summary>
@@ -62,11 +60,7 @@ namespace Syncfusion.SfDataGrid
 
         public event EventHandler<GridTappedEventArgs> GridTapped;
 
-        public event EventHandler<GridSelectionChangedEventArgs> SelectionChanged;
-
         public event EventHandler<SwipeStartedEventArgs> SwipeStarted;
-
-        public event EventHandler<SwipeEndedEventArgs> SwipeEnded;
 
         internal IEnumerable<object> SourceItems()
         {
@@ -74,40 +68,29 @@ namespace Syncfusion.SfDataGrid
         }
 
         /// <summary>
-        /// The phone's pick: selects the row and raises SelectionChanged and GridTapped.
+        /// The phone's pick: selects the row and raises GridTapped.
         /// </summary>
         internal override bool HostPick(int row)
         {
             object item = Row(row);
-            object old = SelectedItem;
             SelectedItem = item;
-            if (old != item)
-                SelectionChanged?.Invoke(this, new GridSelectionChangedEventArgs(new List<object> { item }, old == null ? new List<object>() : new List<object> { old }));
-            GridTapped?.Invoke(this, new GridTappedEventArgs(row + 1, item));
+            GridTapped?.Invoke(this, new GridTappedEventArgs(item));
             return true;
         }
 
         /// <summary>
-        /// The phone's swipe: starts a swipe on the row, then presses the swipe view's button
-        /// whose id name or text is given.
+        /// The phone's swipe: starts a swipe on the row, then presses the right swipe view's
+        /// button whose id name or text is given.
         /// </summary>
         internal override bool HostSwipe(int row, string button)
         {
             object item = Row(row);
-            SwipeStarted?.Invoke(this, new SwipeStartedEventArgs(row + 1, item));
-            SwipeEnded?.Invoke(this, new SwipeEndedEventArgs(row + 1, item));
-            foreach (View swipeView in new[] { RightSwipeView, LeftSwipeView })
-            {
-                if (swipeView == null)
-                    continue;
-                View target = swipeView.Descendants().FirstOrDefault(v => v.IdName == button || (v is TextView text && text.Text == button));
-                if (target != null)
-                {
-                    target.PerformClick();
-                    return true;
-                }
-            }
-            return false;
+            SwipeStarted?.Invoke(this, new SwipeStartedEventArgs(item));
+            View target = RightSwipeView?.Descendants().FirstOrDefault(v => v.IdName == button || (v is TextView text && text.Text == button));
+            if (target == null)
+                return false;
+            target.PerformClick();
+            return true;
         }
 
         private object Row(int row)
@@ -257,52 +240,20 @@ namespace Syncfusion.SfDataGrid
 
     public class GridTappedEventArgs : EventArgs
     {
-        public GridTappedEventArgs(int rowIndex, object rowData)
+        public GridTappedEventArgs(object rowData)
         {
-            RowIndex = rowIndex;
             RowData = rowData;
         }
 
-        public int RowIndex { get; }
-
         public object RowData { get; }
-    }
-
-    public class GridSelectionChangedEventArgs : EventArgs
-    {
-        public GridSelectionChangedEventArgs(IList<object> addedItems, IList<object> removedItems)
-        {
-            AddedItems = addedItems;
-            RemovedItems = removedItems;
-        }
-
-        public IList<object> AddedItems { get; }
-
-        public IList<object> RemovedItems { get; }
     }
 
     public class SwipeStartedEventArgs : EventArgs
     {
-        public SwipeStartedEventArgs(int rowIndex, object rowData)
+        public SwipeStartedEventArgs(object rowData)
         {
-            RowIndex = rowIndex;
             RowData = rowData;
         }
-
-        public int RowIndex { get; }
-
-        public object RowData { get; }
-    }
-
-    public class SwipeEndedEventArgs : EventArgs
-    {
-        public SwipeEndedEventArgs(int rowIndex, object rowData)
-        {
-            RowIndex = rowIndex;
-            RowData = rowData;
-        }
-
-        public int RowIndex { get; }
 
         public object RowData { get; }
     }

@@ -3,7 +3,6 @@
 // selected item's content shows and the others' are hidden; the first item added is selected and
 // a tap on a header selects its item. A content view still in its layout moves into the tab view.
 // The phone shows the selected item's title.
-using System.Collections;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Util;
@@ -75,7 +74,7 @@ namespace Syncfusion.Android.TabView
     /// <summary>
     /// The tab view's items in order; an added item gets its header and content at once.
     /// </summary>
-    public class TabItemCollection : IEnumerable<SfTabItem>
+    public class TabItemCollection
     {
         private readonly SfTabView owner;
         private readonly List<SfTabItem> items = new List<SfTabItem>();
@@ -93,16 +92,6 @@ namespace Syncfusion.Android.TabView
         {
             items.Add(item);
             owner.OnItemAdded(items.Count - 1, item);
-        }
-
-        public IEnumerator<SfTabItem> GetEnumerator()
-        {
-            return items.GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
         }
     }
 }

@@ -34,6 +34,7 @@ namespace AssetServer
     public sealed class Database : IDisposable
     {
         public const string DateFormat = "yyyy/MM/dd";
+        public const string IsoDateTimeFormat = "yyyy-MM-ddTHH:mm:ss";
 
         private static readonly Regex isNullCall = new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
         private static readonly HashSet<string> hiddenTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "Users" };
@@ -124,6 +125,15 @@ namespace AssetServer
                 transaction.Dispose();
                 transaction = null;
             }
+        }
+
+        public void InTransaction(Action work)
+        {
+            InTransaction<object>(() =>
+            {
+                work();
+                return null;
+            });
         }
 
         /// <summary>
@@ -248,7 +258,7 @@ namespace AssetServer
             {
                 DateTime date;
                 if (DateTime.TryParseExact(text, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
-                    return new JValue(date.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture));
+                    return new JValue(date.ToString(IsoDateTimeFormat, CultureInfo.InvariantCulture));
             }
             return new JValue(value);
         }
@@ -351,6 +361,15 @@ namespace AssetServer
         public int Delete(string table, long pkId)
         {
             return Execute(string.Format("DELETE FROM {0} WHERE PkId = @pkId", Quote(table)), Args("@pkId", pkId));
+        }
+
+        /// <summary>
+        /// Deletes the rows of each table that belong to the document (DocumentPkId).
+        /// </summary>
+        public void DeleteByDocument(IEnumerable<string> tables, long documentPkId)
+        {
+            foreach (string table in tables)
+                Execute(string.Format("DELETE FROM {0} WHERE DocumentPkId = @pkId", Quote(table)), Args("@pkId", documentPkId));
         }
 
         public static long PkIdOf(JObject entity)

@@ -52,7 +52,7 @@ namespace AssetServer
         private static JToken Get(Dictionary<string, JToken> parameters, string name)
         {
             JToken value;
-            return parameters.TryGetValue(name, out value) && value != null && value.Type != JTokenType.Null ? value : null;
+            return parameters.TryGetValue(name, out value) ? value : null;
         }
 
         private static long GetLong(Dictionary<string, JToken> parameters, string name)
@@ -95,11 +95,10 @@ namespace AssetServer
 
             return db.InTransaction(() =>
             {
-                if (documentPkId == 0)
-                {
-                    documentPkId = Convert.ToInt64(db.Scalar("SELECT PkId FROM Document WHERE DocumentType = 'AssetDepr' AND DocumentDate BETWEEN @first AND @last ORDER BY PkId LIMIT 1",
-                        Database.Args("@first", Database.FormatDate(first), "@last", lastText)) ?? 0L);
-                }
+                JObject stored = (documentPkId != 0
+                    ? db.Query("SELECT PkId, DocumentNumber FROM Document WHERE PkId = @pkId", Database.Args("@pkId", documentPkId))
+                    : db.Query("SELECT PkId, DocumentNumber FROM Document WHERE DocumentType = 'AssetDepr' AND DocumentDate BETWEEN @first AND @last ORDER BY PkId LIMIT 1",
+                        Database.Args("@first", Database.FormatDate(first), "@last", lastText))).FirstOrDefault();
                 string description = string.Format(CultureInfo.InvariantCulture, "{0} оны {1}-р сарын элэгдэл ({2})", last.Year, last.Month, journalType == "C" ? "тохиргоогоор" : "байршлаар");
                 JObject document = new JObject
                 {
@@ -109,19 +108,21 @@ namespace AssetServer
                     ["SystemPkId"] = db.Scalar("SELECT PkId FROM \"System\" ORDER BY PkId LIMIT 1") as long?,
                     ["CreatedBy"] = userId
                 };
-                if (documentPkId != 0 && db.Query("SELECT PkId FROM Document WHERE PkId = @pkId", Database.Args("@pkId", documentPkId)).Count > 0)
+                string documentNumber;
+                if (stored != null)
                 {
-                    foreach (string table in new[] { "AssetDeprLine", "AssetLine", "AssetDeprHeader" })
-                        db.Execute("DELETE FROM " + table + " WHERE DocumentPkId = @pkId", Database.Args("@pkId", documentPkId));
+                    documentPkId = (long)stored["PkId"];
+                    documentNumber = (string)stored["DocumentNumber"];
+                    db.DeleteByDocument(new[] { "AssetDeprLine", "AssetLine", "AssetDeprHeader" }, documentPkId);
                     document["PkId"] = documentPkId;
                     db.Update("Document", document);
                 }
                 else
                 {
-                    document["DocumentNumber"] = DocumentHandlers.NextNumber(db, "AssetDepr");
+                    documentNumber = DocumentHandlers.NextNumber(db, "AssetDepr");
+                    document["DocumentNumber"] = documentNumber;
                     documentPkId = db.Insert("Document", document);
                 }
-                string documentNumber = (string)db.Scalar("SELECT DocumentNumber FROM Document WHERE PkId = @pkId", Database.Args("@pkId", documentPkId));
                 db.Insert("AssetDeprHeader", new JObject
                 {
                     ["DocumentPkId"] = documentPkId,
@@ -243,7 +244,7 @@ namespace AssetServer
                     ["PkId"] = pkId,
                     ["DocumentPkId"] = pkId,
                     ["DocumentNumber"] = document == null ? string.Empty : (string)document["DocumentNumber"],
-                    ["DocumentDate"] = document == null ? last.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) : document["DocumentDate"],
+                    ["DocumentDate"] = document == null ? last.ToString(Database.IsoDateTimeFormat, CultureInfo.InvariantCulture) : document["DocumentDate"],
                     ["DocumentDesc"] = document == null ? string.Empty : (string)document["DocumentDesc"],
                     ["DocumentType"] = "AssetDepr",
                     ["Year"] = year,

@@ -48,6 +48,16 @@ namespace SolmeVikAssetMobile.Tests.App
         }
 
         /// <summary>
+        /// Starts as Start() does, then opens the home menu tile with this name.
+        /// </summary>
+        public static AppSession StartAt(string tile)
+        {
+            AppSession session = Start();
+            session.OpenTile(tile);
+            return session;
+        }
+
+        /// <summary>
         /// Fills the login form (server 127.0.0.1 and the server's port) and taps the login button.
         /// </summary>
         public string Login(string userName, string password)
@@ -78,6 +88,14 @@ namespace SolmeVikAssetMobile.Tests.App
         }
 
         /// <summary>
+        /// The number of rows of the list with this id name on the screen.
+        /// </summary>
+        public int RowCount(string listId = "listView")
+        {
+            return OnUi(() => ((ListView)Android.App.Phone.FindView(listId)).Count);
+        }
+
+        /// <summary>
         /// The names on the menu tiles of the grid gridId (the home menu's is "sgvMenu").
         /// </summary>
         public List<string> Tiles(string gridId = "sgvMenu")
@@ -100,6 +118,16 @@ namespace SolmeVikAssetMobile.Tests.App
             if (index < 0)
                 throw new InvalidOperationException("no tile '" + name + "'");
             return Run("pick sgvMenu " + index);
+        }
+
+        /// <summary>
+        /// Taps the code edit (an id name, or "LIST ROW ID" for one in a list row) and picks the
+        /// row of its look-up list.
+        /// </summary>
+        public void PickCode(string codeEdit, int row)
+        {
+            Run("tap " + codeEdit);
+            Run("pick lvCodeEditList " + row);
         }
 
         /// <summary>

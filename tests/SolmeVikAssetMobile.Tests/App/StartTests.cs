@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using System.Linq;
 using Android.App;
 using Android.Preferences;
-using Android.Widget;
 using SolmeVik.AssetMobile;
 using SolmeVik.AssetMobile.BusinessLogic;
 using SolmeVik.AssetMobile.Entity.Common;
@@ -60,7 +58,7 @@ namespace SolmeVikAssetMobile.Tests.App
                 Assert.IsType<MenuFragmentActivity>(session.Current);
                 List<string> tiles = session.Tiles();
                 Assert.Equal("Дансны жагсаалт", tiles[0]);
-                session.Run("pick sgvMenu " + tiles.IndexOf("Жишээ 1"));
+                session.OpenTile("Жишээ 1");
                 session.Run("tap btnTest");
                 session.Run("tap btnTest");
                 Assert.Contains("btnTest Button \"2\"", session.Screen());

@@ -1,7 +1,5 @@
 using System;
 using System.Globalization;
-using System.Linq;
-using Android.App;
 using Android.Views;
 using Android.Widget;
 using SolmeVik.AssetMobile;
@@ -19,19 +17,6 @@ namespace SolmeVikAssetMobile.Tests.Count
     public class CountDocumentTests
     {
         private static readonly string Today = DateTime.Today.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
-
-        private static AppSession OpenTile(string tile)
-        {
-            AppSession session = AppSession.Start();
-            session.OpenTile(tile);
-            return session;
-        }
-
-
-        private static int ListRows(AppSession session)
-        {
-            return session.OnUi(() => ((ListView)Phone.FindView("listView")).Count);
-        }
 
         [Fact]
         public void CountListShowsTheCountsOfTheChosenDatesAndLocationWithTheirProgress()
@@ -51,24 +36,23 @@ namespace SolmeVikAssetMobile.Tests.Count
                 Assert.Contains("lvCodeEditList ListView (3 rows)", session.Screen());
                 session.Run("pick lvCodeEditList 1");
                 session.Run("tap btnSearch");
-                Assert.Equal(0, ListRows(session));
-                session.Run("tap cdeLocation");
-                session.Run("pick lvCodeEditList 0");
+                Assert.Equal(0, session.RowCount());
+                session.PickCode("cdeLocation", 0);
                 session.Run("tap btnSearch");
-                Assert.Equal(1, ListRows(session));
+                Assert.Equal(1, session.RowCount());
 
                 DateTime lastMonth = DateTime.Today.AddMonths(-1);
                 session.Run("type dteFilterBeginDate " + new DateTime(lastMonth.Year, lastMonth.Month, 1).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture));
                 session.Run("type dteFilterEndDate " + new DateTime(lastMonth.Year, lastMonth.Month, 28).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture));
                 session.Run("tap btnSearch");
-                Assert.Equal(0, ListRows(session));
+                Assert.Equal(0, session.RowCount());
             }
         }
 
         [Fact]
         public void MainGridListsTheCountsOfTheDateRange()
         {
-            using (AppSession session = OpenTile("Тооллогын жагсаалт"))
+            using (AppSession session = AppSession.StartAt("Тооллогын жагсаалт"))
             {
                 Assert.IsType<CountDocumentMainListActivity>(session.Current);
                 session.Run("tap btnLoad");
@@ -86,7 +70,7 @@ namespace SolmeVikAssetMobile.Tests.Count
         [Fact]
         public void AddOpensANewHeaderWithTheServersNextNumber()
         {
-            using (AppSession session = OpenTile("Тооллого"))
+            using (AppSession session = AppSession.StartAt("Тооллого"))
             {
                 session.Run("tap btnAddDocument");
                 CountDocumentActivity header = Assert.IsType<CountDocumentActivity>(session.Current);
@@ -102,12 +86,11 @@ namespace SolmeVikAssetMobile.Tests.Count
         [Fact]
         public void SavingANewHeaderStoresItsHeadersAndTheListShowsIt()
         {
-            using (AppSession session = OpenTile("Тооллого"))
+            using (AppSession session = AppSession.StartAt("Тооллого"))
             {
                 session.Run("tap btnAddDocument");
                 long pkId = ((CountDocumentActivity)session.Current).PkId;
-                session.Run("tap cdeAssetLocation");
-                session.Run("pick lvCodeEditList 1");
+                session.PickCode("cdeAssetLocation", 1);
                 session.Run("tap cdeEmployee");
                 string employees = session.Screen();
                 Assert.Contains("lvCodeEditList ListView (3 rows)", employees);
@@ -130,14 +113,14 @@ namespace SolmeVikAssetMobile.Tests.Count
 
                 session.Run("back");
                 Assert.Contains("[0] txt_documentnumber \"CNT-00002\" | txt_documentdate \"" + Today + "\" | txt_name \"Салбар 1\"", session.Screen());
-                Assert.Equal(2, ListRows(session));
+                Assert.Equal(2, session.RowCount());
             }
         }
 
         [Fact]
         public void OpeningACountShowsItsStoredValuesAndViewModeHidesTheSaveRow()
         {
-            using (AppSession session = OpenTile("Тооллого"))
+            using (AppSession session = AppSession.StartAt("Тооллого"))
             {
                 session.Run("tap listView 0 linearLayout");
                 session.Run("tap listView 0 btn_document");
@@ -166,18 +149,18 @@ namespace SolmeVikAssetMobile.Tests.Count
         [Fact]
         public void DeleteRemovesTheCountAfterConfirmation()
         {
-            using (AppSession session = OpenTile("Тооллого"))
+            using (AppSession session = AppSession.StartAt("Тооллого"))
             {
                 session.Run("tap listView 0 linearLayout");
                 session.Run("tap listView 0 btn_delete");
                 Assert.Contains("Тооллого устгахдаа итгэлтэй байна уу?", session.Screen());
                 session.Run("cancel");
-                Assert.Equal(1, ListRows(session));
+                Assert.Equal(1, session.RowCount());
                 Assert.Equal(6L, session.Scalar("SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = 2"));
 
                 session.Run("tap listView 0 btn_delete");
                 Assert.Contains("toast: Амжилттай.: Баримт амжилттай устлаа.", session.Run("ok"));
-                Assert.Equal(0, ListRows(session));
+                Assert.Equal(0, session.RowCount());
                 Assert.Equal(0L, session.Scalar("SELECT (SELECT COUNT(*) FROM Document WHERE PkId = 2) + (SELECT COUNT(*) FROM AssetHeader WHERE DocumentPkId = 2) + (SELECT COUNT(*) FROM AssetCountHeader WHERE DocumentPkId = 2) + (SELECT COUNT(*) FROM AssetCountLine WHERE DocumentPkId = 2)"));
             }
         }

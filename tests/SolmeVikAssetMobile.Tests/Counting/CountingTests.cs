@@ -26,7 +26,6 @@ namespace SolmeVikAssetMobile.Tests.Counting
             session.Run("tap listView 0 " + button);
         }
 
-
         /// <summary>
         /// The first field of each row of a list on the screen, e.g. the barcodes of lvAll.
         /// </summary>
@@ -37,12 +36,6 @@ namespace SolmeVikAssetMobile.Tests.Counting
             Assert.True(start >= 0, list + " is not on the screen");
             return string.Join(",", screen.Substring(start).Split('\n').Skip(1).TakeWhile(l => l.Contains("] "))
                 .Select(l => Regex.Match(l, "\\] \\S+ \"([^\"]*)\"").Groups[1].Value));
-        }
-
-        private static void Pick(AppSession session, string codeEdit, int row)
-        {
-            session.Run("tap " + codeEdit);
-            session.Run("pick lvCodeEditList " + row);
         }
 
         [Fact]
@@ -67,8 +60,8 @@ namespace SolmeVikAssetMobile.Tests.Counting
                 Assert.Contains("toast: Анхааруулга: Тоолсон байршил сонгогдоогүй байна !!!", warnings);
                 Assert.Contains("toast: Анхааруулга: Тоолсон эд хариуцагч сонгогдоогүй байна !!!", warnings);
                 Assert.Equal("N", session.Scalar("SELECT IsCounted FROM AssetCountLine WHERE DocumentPkId = 2 AND AssetId = '10000005'"));
-                Pick(session, "cdeCountLocation", 1);
-                Pick(session, "cdeCountEmployee", 1);
+                session.PickCode("cdeCountLocation", 1);
+                session.PickCode("cdeCountEmployee", 1);
                 Assert.Contains("toast: Амжилттай.: Амжилттай хадгаллаа.", session.Run("tap btnSave"));
                 Assert.Contains("txtAssetCode SmartTextView \"\"", session.Screen());
                 Assert.Equal("Y|3|2|2|0|9600000|6400000|0|Шалгасан|L02|Салбар 1|E002|Сараа", session.Scalar(
@@ -118,8 +111,8 @@ namespace SolmeVikAssetMobile.Tests.Counting
                 session.Run("tap lvAll 2 btn_select");
                 Assert.IsType<CountDocumentAssetActivity>(session.Current);
                 Assert.Contains("txtAssetCode SmartTextView \"10000007\"", session.Screen());
-                Pick(session, "cdeCountLocation", 0);
-                Pick(session, "cdeCountEmployee", 1);
+                session.PickCode("cdeCountLocation", 0);
+                session.PickCode("cdeCountEmployee", 1);
                 session.Run("tap btnSave");
 
                 Assert.IsType<CountDocumentAssetLineActivity>(session.Current);

@@ -46,7 +46,6 @@ namespace SolmeVikAssetMobile.Tests.MasterData
             session.OpenTile(tile);
         }
 
-
         [Fact]
         public void EachListOpensFromItsTileWithTheSeededRows()
         {

@@ -1,8 +1,5 @@
 using System;
 using System.Globalization;
-using System.Linq;
-using Android.App;
-using Android.Widget;
 using SolmeVik.AssetMobile;
 using SolmeVik.AssetMobile.Entity;
 using SolmeVik.MAF.BusinessLogic;
@@ -22,16 +19,9 @@ namespace SolmeVikAssetMobile.Tests.Transfer
     {
         private static AppSession OpenList()
         {
-            AppSession session = AppSession.Start();
-            session.OpenTile("Эзэмшил шилжүүлэлт");
+            AppSession session = AppSession.StartAt("Эзэмшил шилжүүлэлт");
             Assert.IsType<TransferDocumentListActivity>(session.Current);
             return session;
-        }
-
-
-        private static int ListRows(AppSession session)
-        {
-            return session.OnUi(() => ((ListView)Phone.FindView("listView")).Count);
         }
 
         /// <summary>
@@ -64,12 +54,8 @@ namespace SolmeVikAssetMobile.Tests.Transfer
         private static void Choose(AppSession session, int row, int employee, int location)
         {
             if (employee >= 0)
-            {
-                session.Run("tap listView " + row + " cde_employee");
-                session.Run("pick lvCodeEditList " + employee);
-            }
-            session.Run("tap listView " + row + " cde_location");
-            session.Run("pick lvCodeEditList " + location);
+                session.PickCode("listView " + row + " cde_employee", employee);
+            session.PickCode("listView " + row + " cde_location", location);
         }
 
         [Fact]
@@ -80,13 +66,13 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 // A transfer of another system in the same range stays out.
                 session.Scalar("INSERT INTO Document (PkId, DocumentDate, DocumentType, DocumentNumber, SystemPkId) VALUES (90, @p0, 'AssetTransfer', 'TRF-00090', 2)", DateTime.Today.ToString("yyyy/MM/01", CultureInfo.InvariantCulture));
                 session.Run("tap btnsearch");
-                Assert.Equal(1, ListRows(session));
+                Assert.Equal(1, session.RowCount());
                 Assert.Contains("[0] txt_documentdate \"" + DateTime.Today.ToString("yyyy/MM/01", CultureInfo.InvariantCulture) + "\" | txt_documentnumber \"TRF-00001\" | txt_documentdesc \"Принтер салбарт шилжүүлэв\"", session.Screen());
 
                 session.Run("type dteFilterBeginDate " + DateTime.Today.AddMonths(1).ToString("yyyy/MM/01", CultureInfo.InvariantCulture));
                 session.Run("type dteFilterEndDate " + DateTime.Today.AddMonths(1).ToString("yyyy/MM/28", CultureInfo.InvariantCulture));
                 session.Run("tap btnsearch");
-                Assert.Equal(0, ListRows(session));
+                Assert.Equal(0, session.RowCount());
             }
         }
 
@@ -122,7 +108,7 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 Assert.Equal("L03/E002", Place("10000010"));
 
                 session.Run("back");
-                Assert.Equal(2, ListRows(session));
+                Assert.Equal(2, session.RowCount());
             }
         }
 
@@ -166,10 +152,10 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 session.Run("longtap listView 0 linearLayout");
                 Assert.Contains("Устгахдаа итгэлтэй байна уу?", session.Screen());
                 session.Run("cancel");
-                Assert.Equal(2, ListRows(session));
+                Assert.Equal(2, session.RowCount());
                 session.Run("longtap listView 0 linearLayout");
                 session.Run("ok");
-                Assert.Equal(1, ListRows(session));
+                Assert.Equal(1, session.RowCount());
                 Assert.Contains("[0] txt_barcode \"10000002\"", session.Screen());
             }
         }
@@ -209,7 +195,7 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 session.Run("tap listView 0 btn_delete");
                 Assert.Contains("Баримт устгахдаа итгэлтэй байна уу?", session.Screen());
                 Assert.Contains("toast: Амжилттай.: Баримт амжилттай устлаа.", session.Run("ok"));
-                Assert.Equal(0, ListRows(session));
+                Assert.Equal(0, session.RowCount());
                 Assert.Equal(0L, session.Scalar("SELECT (SELECT COUNT(*) FROM Document WHERE PkId = 3) + (SELECT COUNT(*) FROM AssetHeader WHERE DocumentPkId = 3) + (SELECT COUNT(*) FROM AssetTransfer WHERE DocumentPkId = 3) + (SELECT COUNT(*) FROM AssetLine WHERE DocumentPkId = 3)"));
                 Assert.Equal("L01/E002", Place("10000007"));
             }

@@ -279,7 +279,10 @@ namespace AndroidHost
             return words;
         }
 
-        private static T OnUi<T>(Func<T> func)
+        /// <summary>
+        /// Runs func on the phone's UI thread and returns its result.
+        /// </summary>
+        public static T OnUi<T>(Func<T> func)
         {
             T result = default(T);
             Phone.Loop.Send(_ => result = func(), null);

@@ -149,9 +149,7 @@ namespace SolmeVikAssetMobile.Tests.App
 
         public T OnUi<T>(Func<T> func)
         {
-            T result = default(T);
-            Android.App.Phone.Loop.Send(_ => result = func(), null);
-            return result;
+            return PhoneHost.OnUi(func);
         }
 
         public void Dispose()

@@ -1,6 +1,4 @@
 using System;
-using System.Linq;
-using AssetServer;
 using SolmeVik.AssetMobile;
 using SolmeVikAssetMobile.Tests.App;
 using Xunit;
@@ -29,7 +27,8 @@ namespace SolmeVikAssetMobile.Tests.Depr
 
         /// <summary>
         /// "Calculate" on the list's row of a month, then runs it with the journal type at that position and
-        /// comes back to the list; returns the expense account the stored lines took.
+        /// comes back to the list; returns the expense accounts the stored lines took, comma-separated
+        /// ("" for a line without one).
         /// </summary>
         private static string Calculate(AppSession session, int journalType, int row)
         {
@@ -42,8 +41,7 @@ namespace SolmeVikAssetMobile.Tests.Depr
             session.Run("pick spnJournalType " + journalType);
             Assert.Contains("Амжилттай хадгаллаа", session.Run("tap btnSave"));
             session.Run("back");
-            using (Database db = new Database(session.Server.DatabasePath))
-                return string.Join(",", db.Query("SELECT DISTINCT ExpenseAccountId FROM AssetDeprLine").Select(r => (string)r["ExpenseAccountId"]));
+            return Convert.ToString(session.Scalar("SELECT group_concat(DISTINCT IFNULL(ExpenseAccountId, '')) FROM AssetDeprLine"));
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using AssetServer;
 using SolmeVik.MAF.Application;
 using SolmeVik.MAF.Common.Enums;
+using SolmeVikAssetMobile.Tests.App;
 using Xunit;
 
 namespace SolmeVikAssetMobile.Tests.Server
@@ -17,31 +18,9 @@ namespace SolmeVikAssetMobile.Tests.Server
     /// </summary>
     public class ServerFixture : IAsyncLifetime
     {
-        public const string UserName = "admin";
-        public const string Password = "admin123";
-
         public RunningServer Server { get; private set; }
 
-        public Task InitializeAsync()
-        {
-            return StartAsync();
-        }
-
-        public Task DisposeAsync()
-        {
-            return StopAsync();
-        }
-
-        /// <summary>
-        /// Starts over on a new copy of the seed data, for tests that need it untouched.
-        /// </summary>
-        public async Task ResetAsync()
-        {
-            await StopAsync();
-            await StartAsync();
-        }
-
-        private async Task StartAsync()
+        public async Task InitializeAsync()
         {
             string path = Path.Combine(Path.GetTempPath(), "asset-server-" + Guid.NewGuid().ToString("N") + ".db");
             Server = await ServerHost.StartAsync(path, "http://127.0.0.1:0", true);
@@ -51,16 +30,15 @@ namespace SolmeVikAssetMobile.Tests.Server
                 await ApplicationController.StartApplicationAsync(config, new Dictionary<string, Type>(), null);
             }
             ApplicationController.CurrentConnectionInfo = new ConnectionInfo { ApplicationServer = Server.Host, ApplicationPort = Server.Port };
-            await ApplicationController.LoginAsync(UserName, Password);
+            await ApplicationController.LoginAsync(AppSession.UserName, AppSession.Password);
         }
 
-        private async Task StopAsync()
+        public async Task DisposeAsync()
         {
             if (Server == null)
                 return;
             await Server.DisposeAsync();
             File.Delete(Server.DatabasePath);
-            Server = null;
         }
     }
 

@@ -252,7 +252,7 @@ namespace Android.App
             Stack.Remove(activity);
             CloseDialogs(activity);
             activity.PerformPause();
-            DeliverResult(activity.Caller, activity.RequestCode, activity.ResultCode, null);
+            DeliverResult(activity.Caller, activity.RequestCode, activity.ResultCode);
             if (top && Top != null && !Top.Resumed)
             {
                 Top.PerformStart(true);
@@ -268,10 +268,10 @@ namespace Android.App
         /// Gives a result to the screen that asked for it, when it asked with a request code and
         /// is still open.
         /// </summary>
-        internal static void DeliverResult(Activity caller, int requestCode, Result result, Intent data)
+        internal static void DeliverResult(Activity caller, int requestCode, Result result)
         {
             if (requestCode >= 0 && caller != null && Stack.Contains(caller))
-                caller.PerformActivityResult(requestCode, result, data);
+                caller.PerformActivityResult(requestCode, result, null);
         }
 
         private static void CloseDialogs(Activity activity)

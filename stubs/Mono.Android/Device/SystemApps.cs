@@ -55,7 +55,7 @@ namespace Android.App
 
         private static void Deliver(Activity caller, int requestCode, Result result)
         {
-            Phone.Loop.Post(_ => Phone.DeliverResult(caller, requestCode, result, null), null);
+            Phone.Loop.Post(_ => Phone.DeliverResult(caller, requestCode, result), null);
         }
     }
 }

@@ -53,6 +53,7 @@ namespace Com.Telrador.Port.Android
 				// valid until this point.
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/nio/channels/SocketChannel;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (socketChannel);
 			}
 		}
 

@@ -58,10 +58,9 @@ namespace SolmeVik.AssetMobile.Adapter
             txt_shortageqty.Text = String.Format("{0:##,##0.##}", row.TotalShortageQty);
             // The "#0.##" format shows whole counts without decimals, for example "37/50".
             txt_countpercent.Text = String.Format("{0:#0.##}/{1:#0.##}", row.CountedAssetCount, row.AssetCount);
-            // Zero or negative counted assets give 0% without dividing, so an empty document with
-            // AssetCount 0 shows 0%. With counted > 0 and AssetCount 0 the division throws.
+            // Zero or negative counted assets, or an AssetCount of 0, give 0% without dividing.
             // Example: 37 counted of 50 gives 3700 / 50 = 74%.
-            decimal percent = row.CountedAssetCount <= 0 ? 0 : (decimal)(row.CountedAssetCount * 100) / row.AssetCount;
+            decimal percent = row.CountedAssetCount <= 0 || row.AssetCount == 0 ? 0 : (decimal)(row.CountedAssetCount * 100) / row.AssetCount;
             txt_percent.Text = String.Format("{0:#0.#}%", percent);
             sf_linearprogressbar.Progress = (double)percent;
             // Colour bands by percent: below 25 red, below 50 yellow, below 75 light yellow, below

@@ -322,6 +322,8 @@ namespace SolmeVik.AssetMobile
                     if (this.CurrentAssetCountLine != null && this.CurrentAssetCountHeader != null)
                         return;
                 }
+                if (!this.ValidateControls())
+                    return;
                 this.ActionInProgress = true;
                 UserInterfaceUtils.ShowLoading(this);
 
@@ -409,8 +411,7 @@ namespace SolmeVik.AssetMobile
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (this.ValidateControls())
-                this.Save();
+            this.Save();
         }
 
         private void txtShowasset_Click(object sender, EventArgs e)

@@ -90,8 +90,9 @@ namespace SolmeVik.AssetMobile
 
         protected override async void LoadData()
         {
-            // Zero means no asset type was chosen; the downloading panel then stays visible.
-            if (AssetTypePkId == 0)
+            // Zero means no asset type was chosen; the downloading panel then stays visible. A set
+            // Model shows one picture and loads no list.
+            if (AssetTypePkId == 0 || Model != null)
                 return;
 
             try

@@ -37,6 +37,10 @@ namespace SolmeVikAssetMobile.Tests.App
         public static AppSession Start(bool login = true)
         {
             AppSession session = new AppSession();
+            // Sessions share one process; a new app process starts with PictureActivity's
+            // static hand-over fields empty.
+            SolmeVik.AssetMobile.PictureActivity.Model = null;
+            SolmeVik.AssetMobile.PictureActivity.AssetTypePkId = 0;
             session.DataDir = Path.Combine(Path.GetTempPath(), "asset-app-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(session.DataDir);
             session.Server = ServerHost.StartAsync(Path.Combine(session.DataDir, "asset.db"), "http://127.0.0.1:0", true).GetAwaiter().GetResult();

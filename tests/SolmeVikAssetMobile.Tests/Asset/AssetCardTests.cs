@@ -165,6 +165,11 @@ namespace SolmeVikAssetMobile.Tests.Asset
                 session.Run("menu Хөрөнгийн зураг харах");
                 Assert.IsType<PictureActivity>(session.Current);
                 Assert.NotNull(Photos(session).Single());
+
+                // A double tap opens the picture alone, without the type's photo grid.
+                session.Run("doubletap gridView 0");
+                session.Run("wait");
+                Assert.Equal(Android.Views.ViewStates.Gone, session.View<LinearLayout>("llImages").Visibility);
             }
         }
 

@@ -80,7 +80,7 @@ namespace SolmeVik.AssetMobile
                     // The filter is built by string formatting. Dates use the yyyy/MM/dd form,
                     // both ends are included, and only AssetTransfer documents whose SystemPkId
                     // (null read as 0) equals the current system id are returned.
-                    var results = await businessLogic.GetAll("Document", String.Format(
+                    var results = await businessLogic.GetAll("Document", String.Format(System.Globalization.CultureInfo.InvariantCulture,
                         @"DocumentDate BETWEEN '{0:yyyy/MM/dd}' AND '{1:yyyy/MM/dd}' AND DocumentType = 'AssetTransfer' AND ISNULL(SystemPkId, 0) = {2}",
                         dateFilter.BeginDate, dateFilter.EndDate, AssetUtils.GetSystemPkId()), "");
 

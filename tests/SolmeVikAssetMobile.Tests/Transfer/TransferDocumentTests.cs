@@ -73,6 +73,13 @@ namespace SolmeVikAssetMobile.Tests.Transfer
                 session.Run("type dteFilterEndDate " + DateTime.Today.AddMonths(1).ToString("yyyy/MM/28", CultureInfo.InvariantCulture));
                 session.Run("tap btnsearch");
                 Assert.Equal(0, session.RowCount());
+
+                // A phone whose culture separates dates with '.' still finds this month's transfer.
+                session.OnUi(() => CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("mn-MN"));
+                session.Run("type dteFilterBeginDate " + DateTime.Today.ToString("yyyy/MM/01", CultureInfo.InvariantCulture));
+                session.Run("type dteFilterEndDate " + DateTime.Today.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture));
+                session.Run("tap btnsearch");
+                Assert.Equal(1, session.RowCount());
             }
         }
 

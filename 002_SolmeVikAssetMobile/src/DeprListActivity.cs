@@ -97,7 +97,7 @@ namespace SolmeVik.AssetMobile
             // The query returns only the chosen period's lines (stored on its last day) whose
             // DeprAmount is greater than zero.
             DateTime documentDate = MAF.Utils.DateUtils.LastDayOfMonth(this.Intent.GetObject<short>("Year"), this.Intent.GetObject<short>("Month"));
-            List<object> objects = await businessLogic.GetAll("AssetLineView", string.Format("DeprAmount > 0 AND DocumentDate = '{0:yyyy/MM/dd}'", documentDate), "");
+            List<object> objects = await businessLogic.GetAll("AssetLineView", string.Format(System.Globalization.CultureInfo.InvariantCulture, "DeprAmount > 0 AND DocumentDate = '{0:yyyy/MM/dd}'", documentDate), "");
             if (objects != null)
             {
                 IEnumerable<AssetLineView> assetLines = objects.Cast<AssetLineView>();

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using SolmeVik.AssetMobile;
 using SolmeVikAssetMobile.Tests.App;
 using Xunit;
@@ -110,6 +111,13 @@ namespace SolmeVikAssetMobile.Tests.Depr
                 screen = session.Screen();
                 Assert.Contains("listGrid GridControl (12 rows)", screen);
                 Assert.DoesNotContain("835,833.33", screen);
+
+                // A phone whose culture separates dates with '.' still finds the month's lines.
+                session.OnUi(() => CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("mn-MN"));
+                session.Run("back");
+                session.Run("tap listView " + Row + " linearLayout");
+                session.Run("tap listView " + Row + " btn_DeprListView");
+                Assert.Contains("listGrid GridControl (12 rows)", session.Screen());
             }
         }
     }

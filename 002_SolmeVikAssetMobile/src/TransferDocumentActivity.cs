@@ -380,7 +380,7 @@ namespace SolmeVik.AssetMobile
                     {
                         // The date is formatted as yyyy/MM/dd inside the filter string, so lines
                         // dated on or before the document date are included.
-                        List<object> list = await businessLogic.GetAll("AssetLine", string.Format("DocumentDate <= '{0:yyyy/MM/dd}' AND AssetPkId = {1}", DocumentDate, assetView.PkId), "");
+                        List<object> list = await businessLogic.GetAll("AssetLine", string.Format(System.Globalization.CultureInfo.InvariantCulture, "DocumentDate <= '{0:yyyy/MM/dd}' AND AssetPkId = {1}", DocumentDate, assetView.PkId), "");
 
                         if (list != null && list.Count > 0)
                         {

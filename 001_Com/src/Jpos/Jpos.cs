@@ -121,6 +121,7 @@ namespace Jpos {
 				_members.InstanceMethods.FinishCreateInstance ("(IILjava/lang/String;Ljava/lang/Exception;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_description);
+				global::System.GC.KeepAlive (origException);
 			}
 		}
 		[Register (".ctor", "(ILjava/lang/String;)V", "")]
@@ -159,6 +160,7 @@ namespace Jpos {
 				_members.InstanceMethods.FinishCreateInstance ("(ILjava/lang/String;Ljava/lang/Exception;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_description);
+				global::System.GC.KeepAlive (origException);
 			}
 		}
 		/// <summary>

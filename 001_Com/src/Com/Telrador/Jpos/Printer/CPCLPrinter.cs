@@ -83,6 +83,7 @@ namespace Com.Telrador.Jpos.Printer
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/telrador/port/android/DeviceConnection;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 
@@ -126,6 +127,7 @@ namespace Com.Telrador.Jpos.Printer
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/telrador/port/android/DeviceConnection;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_charset);
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 

@@ -1886,6 +1886,7 @@ namespace Com.Telrador.Jpos.Printer {
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/telrador/port/android/DeviceConnection;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 
@@ -1941,6 +1942,7 @@ namespace Com.Telrador.Jpos.Printer {
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/telrador/port/android/DeviceConnection;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_charset);
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 

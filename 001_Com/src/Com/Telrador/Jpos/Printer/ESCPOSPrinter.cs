@@ -527,6 +527,7 @@ namespace Com.Telrador.Jpos.Printer {
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 
@@ -574,6 +575,7 @@ namespace Com.Telrador.Jpos.Printer {
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_charset);
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 

@@ -59,6 +59,7 @@ namespace Com.Telrador.Jpos.Printer {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (c);
 			}
 		}
 
@@ -81,6 +82,7 @@ namespace Com.Telrador.Jpos.Printer {
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_charset);
+				global::System.GC.KeepAlive (c);
 			}
 		}
 

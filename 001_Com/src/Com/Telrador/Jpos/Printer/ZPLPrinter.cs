@@ -175,6 +175,7 @@ namespace Com.Telrador.Jpos.Printer {
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 
@@ -218,6 +219,7 @@ namespace Com.Telrador.Jpos.Printer {
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Lcom/telrador/port/android/DeviceConnection;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_charset);
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 

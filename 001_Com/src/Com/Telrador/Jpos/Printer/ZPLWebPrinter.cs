@@ -54,6 +54,7 @@ namespace Com.Telrador.Jpos.Printer {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (c);
 			}
 		}
 
@@ -78,6 +79,7 @@ namespace Com.Telrador.Jpos.Printer {
 			} finally {
 				// Frees the charset string even when the Java constructor throws.
 				JNIEnv.DeleteLocalRef (native_charSet);
+				global::System.GC.KeepAlive (c);
 			}
 		}
 

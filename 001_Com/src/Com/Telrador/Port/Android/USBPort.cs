@@ -114,6 +114,7 @@ namespace Com.Telrador.Port.Android {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/hardware/usb/UsbManager;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (usbManager);
 			}
 		}
 
@@ -136,6 +137,8 @@ namespace Com.Telrador.Port.Android {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/hardware/usb/UsbManager;Landroid/content/Context;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (usbManager);
+				global::System.GC.KeepAlive (context);
 			}
 		}
 

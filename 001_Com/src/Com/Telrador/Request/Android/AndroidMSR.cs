@@ -81,6 +81,7 @@ namespace Com.Telrador.Request.Android {
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/telrador/port/android/DeviceConnection;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 

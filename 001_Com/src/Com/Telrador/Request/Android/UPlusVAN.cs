@@ -96,6 +96,7 @@ namespace Com.Telrador.Request.Android {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/telrador/port/android/DeviceConnection;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (connection);
 			}
 		}
 

@@ -10,7 +10,7 @@ using Xunit;
 namespace SolmeVikAssetMobile.Tests.App
 {
     /// <summary>
-    /// Jobs 1 and 2: start, login, main menu, profile and the sample pages, from SplashActivity.
+    /// Start, login, main menu, profile and the sample pages, from SplashActivity.
     /// </summary>
     public class StartTests
     {

@@ -20,7 +20,7 @@ using Xunit;
 namespace SolmeVikAssetMobile.Tests.Asset
 {
     /// <summary>
-    /// Jobs 4-7: the asset card with its photos, the printer choice and the asset-tag print, from
+    /// The asset card with its photos, the printer choice and the asset-tag print, from
     /// the app's start. The laptop 10000005 (type T003) has two photos, its type one.
     /// </summary>
     public class AssetCardTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace SolmeVikAssetMobile.Tests.Count
 {
     /// <summary>
-    /// Jobs 9-10: the stock-count lists and the count header, from the app's start. The seed
+    /// The stock-count lists and the count header, from the app's start. The seed
     /// holds one count of the head office (L01, CNT-00001) dated the first of this month, with
     /// six assets of which two are counted.
     /// </summary>

@@ -9,7 +9,7 @@ using Xunit;
 namespace SolmeVikAssetMobile.Tests.Counting
 {
     /// <summary>
-    /// Jobs 11-12: counting and the count progress, from the app's start through the count list
+    /// Counting and the count progress, from the app's start through the count list
     /// ("Тоолох", "Хөрөнгө"). The seeded count CNT-00001 of the head office holds six assets:
     /// group 03 (10000001, 10000002, 10000003), 04 (10000005, 10000007), 05 (10000010); custodians
     /// E001 (1, 3, 5, 10) and E002 (2, 7); 10000001 and 10000003 are counted.

@@ -5,7 +5,7 @@ using Xunit;
 namespace SolmeVikAssetMobile.Tests.Depr
 {
     /// <summary>
-    /// Job 8: asset totals per type, group, custodian and location (home menu tile 2
+    /// Asset totals per type, group, custodian and location (home menu tile 2
     /// "Хөрөнгийн нэгтгэл"), and the drill into a row's assets.
     /// </summary>
     public class AssetTotalTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace SolmeVikAssetMobile.Tests.Depr
 {
     /// <summary>
-    /// Job 14: the depreciation periods of a year, the calculation of a month and its lines, from
+    /// The depreciation periods of a year, the calculation of a month and its lines, from
     /// the home menu (tile 6 "Элэгдлийн жагсаалт", tile 7 "Элэгдэл бодох").
     /// </summary>
     public class DeprTests

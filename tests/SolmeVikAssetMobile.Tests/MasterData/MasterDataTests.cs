@@ -12,7 +12,7 @@ using Xunit;
 namespace SolmeVikAssetMobile.Tests.MasterData
 {
     /// <summary>
-    /// Job 3: the lists and forms of accounts, asset groups, locations and customers, reached from
+    /// The lists and forms of accounts, asset groups, locations and customers, reached from
     /// the home menu's "Лавлах" page as the seeded user.
     /// </summary>
     public class MasterDataTests

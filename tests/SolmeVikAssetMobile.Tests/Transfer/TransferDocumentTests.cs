@@ -10,7 +10,7 @@ using Xunit;
 namespace SolmeVikAssetMobile.Tests.Transfer
 {
     /// <summary>
-    /// Job 13: transfers, from the app's start. The seed holds TRF-00001 dated the first of this
+    /// Transfers, from the app's start. The seed holds TRF-00001 dated the first of this
     /// month: the printer 10000007 moved from L01/E002 to L02/E003. Look-up rows: custodians
     /// C001, C002, E001, E002, E003; locations L01, L02, L03. Assets 10000001/10000010 (rows 0 and
     /// 9 of the asset list) sit at L01/E001, 10000008 (row 7) at L03/E003.

@@ -455,7 +455,6 @@ namespace SolmeVik.AssetMobile
                     // leaves the grid unchanged.
                     this.pictures.Remove(selectedPicture);
                     BindPicAdapter();
-                    UserInterfaceUtils.CloseLoading();
                 }
             }
             catch (Exception ex)
@@ -465,6 +464,7 @@ namespace SolmeVik.AssetMobile
             finally
             {
                 this.ActionInProgress = false;
+                UserInterfaceUtils.CloseLoading();
             }
         }
 

@@ -171,7 +171,7 @@ namespace SolmeVik.AssetMobile
             var models = AssetListModels.Where(x => x.Type == type);
 
             if (!string.IsNullOrEmpty(searchValue))
-                models = models.Where(x => x.Id.Contains(searchValue) || (x.Name + string.Empty).Contains(searchValue));
+                models = models.Where(x => (x.Id + string.Empty).Contains(searchValue) || (x.Name + string.Empty).Contains(searchValue));
 
             AssetTotalListAdapter adapter = new AssetTotalListAdapter(this, models.ToList(), null);
             listView.Adapter = adapter;

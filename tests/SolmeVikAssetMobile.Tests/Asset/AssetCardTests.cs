@@ -141,6 +141,15 @@ namespace SolmeVikAssetMobile.Tests.Asset
                 session.Run("ok");
                 Assert.Single(Photos(session));
                 Assert.Equal(2L, (await StoredPhotos(5)).Single().PkId);
+
+                // With the server gone the delete fails: the error shows and the loading closes.
+                await session.Server.StopAsync();
+                session.Run("longtap gridView 0");
+                session.Run("ok");
+                string screen = session.Screen();
+                Assert.Contains("== dialog \"Алдаа\"", screen);
+                Assert.DoesNotContain("Түр хүлээнэ үү...", screen);
+                Assert.Single(Photos(session));
             }
         }
 
